@@ -1,0 +1,47 @@
+using System;
+using Stardew_Valley_Save_Editor2;
+
+namespace Stardew_Valley_Save_Editor2.AnimalEditor
+{
+    partial class HeartBar
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // HeartBar
+            // 
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.HeartBar_MouseClick);
+            this.MouseLeave += new System.EventHandler(this.HeartBar_MouseLeave);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.HeartBar_MouseMove);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}
