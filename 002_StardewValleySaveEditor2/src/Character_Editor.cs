@@ -80,10 +80,11 @@ namespace Stardew_Valley_Save_Editor2 {
 			ColorSystem.packedEyeColor = SaveInf.PackedEyes;
 			ColorSystem.packedPantsColor = SaveInf.PackedPants;
 			
-			// Starts hair and shirt stepping from the saved style, and makes Okay write back the
-			// saved IDs if the user never steps.
+			// Starts hair, shirt and skin stepping from the saved style, and makes Okay write back
+			// the saved IDs if the user never steps.
 			HairClass.TempHairID = SaveInf.hairType;
 			ShirtClass.TempShirtID = SaveInf.shirtType;
+			SkinClass.TempSkinID = SaveInf.skinType;
 			
 			HairLabel.Text = HairClass.ReturnIdOn();
 			ShirtLabel.Text = ShirtClass.ReturnIdOn();

@@ -15,6 +15,11 @@ namespace Stardew_Valley_Save_Editor2
 
         private void InitializeComponent()
         {
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openSaveDialog = new System.Windows.Forms.OpenFileDialog();
             this.tabControl = new Stardew_Valley_Save_Editor2.StardewTabControl();
             this.playerPage = new System.Windows.Forms.TabPage();
             this.playerPanel = new StardewPanel.StardewPanel();
@@ -28,14 +33,127 @@ namespace Stardew_Valley_Save_Editor2
             this.villagersPanel = new StardewPanel.StardewPanel();
             this.animalsPage = new System.Windows.Forms.TabPage();
             this.animalsPanel = new StardewPanel.StardewPanel();
+            this.nameTextBoxCaption = new System.Windows.Forms.Label();
+            this.nameTextBox = new System.Windows.Forms.TextBox();
+            this.farmNameTextBoxCaption = new System.Windows.Forms.Label();
+            this.farmNameTextBox = new System.Windows.Forms.TextBox();
+            this.moneyNumericCaption = new System.Windows.Forms.Label();
+            this.moneyNumeric = new System.Windows.Forms.NumericUpDown();
+            this.moneyEarnedLabelCaption = new System.Windows.Forms.Label();
+            this.moneyEarnedLabel = new System.Windows.Forms.Label();
+            this.clubCoinsNumericCaption = new System.Windows.Forms.Label();
+            this.clubCoinsNumeric = new System.Windows.Forms.NumericUpDown();
+            this.maxStaminaNumericCaption = new System.Windows.Forms.Label();
+            this.maxStaminaNumeric = new System.Windows.Forms.NumericUpDown();
+            this.maxHealthNumericCaption = new System.Windows.Forms.Label();
+            this.maxHealthNumeric = new System.Windows.Forms.NumericUpDown();
+            this.mineLevelNumericCaption = new System.Windows.Forms.Label();
+            this.mineLevelNumeric = new System.Windows.Forms.NumericUpDown();
+            this.resilienceNumericCaption = new System.Windows.Forms.Label();
+            this.resilienceNumeric = new System.Windows.Forms.NumericUpDown();
+            this.immunityNumericCaption = new System.Windows.Forms.Label();
+            this.immunityNumeric = new System.Windows.Forms.NumericUpDown();
+            this.attackNumericCaption = new System.Windows.Forms.Label();
+            this.attackNumeric = new System.Windows.Forms.NumericUpDown();
+            this.speedNumericCaption = new System.Windows.Forms.Label();
+            this.speedNumeric = new System.Windows.Forms.NumericUpDown();
+            this.knockbackNumericCaption = new System.Windows.Forms.Label();
+            this.knockbackNumeric = new System.Windows.Forms.NumericUpDown();
+            this.attackBonusNumericCaption = new System.Windows.Forms.Label();
+            this.attackBonusNumeric = new System.Windows.Forms.NumericUpDown();
+            this.weaponSpeedNumericCaption = new System.Windows.Forms.Label();
+            this.weaponSpeedNumeric = new System.Windows.Forms.NumericUpDown();
+            this.critChanceNumericCaption = new System.Windows.Forms.Label();
+            this.critChanceNumeric = new System.Windows.Forms.NumericUpDown();
+            this.critPowerNumericCaption = new System.Windows.Forms.Label();
+            this.critPowerNumeric = new System.Windows.Forms.NumericUpDown();
+            this.magneticRadiusNumericCaption = new System.Windows.Forms.Label();
+            this.magneticRadiusNumeric = new System.Windows.Forms.NumericUpDown();
+            this.invincibilityNumericCaption = new System.Windows.Forms.Label();
+            this.invincibilityNumeric = new System.Windows.Forms.NumericUpDown();
+            this.precisionNumericCaption = new System.Windows.Forms.Label();
+            this.precisionNumeric = new System.Windows.Forms.NumericUpDown();
+            this.skullKeyCheckBox = new System.Windows.Forms.CheckBox();
+            this.rustyKeyCheckBox = new System.Windows.Forms.CheckBox();
+            this.skullDoorCheckBox = new System.Windows.Forms.CheckBox();
+            this.stardewHeroCheckBox = new System.Windows.Forms.CheckBox();
+            this.clubCardCheckBox = new System.Windows.Forms.CheckBox();
+            this.busTicketCheckBox = new System.Windows.Forms.CheckBox();
+            this.specialCharmCheckBox = new System.Windows.Forms.CheckBox();
+            this.dwarvesCheckBox = new System.Windows.Forms.CheckBox();
+            this.professionsCaption = new System.Windows.Forms.Label();
+            this.professionsList = new System.Windows.Forms.CheckedListBox();
+            this.characterEditorButton = new System.Windows.Forms.Button();
+            this.menuStrip.SuspendLayout();
             this.tabControl.SuspendLayout();
             this.playerPage.SuspendLayout();
+            this.playerPanel.SuspendLayout();
             this.inventoryPage.SuspendLayout();
+            this.inventoryPanel.SuspendLayout();
             this.chestsPage.SuspendLayout();
+            this.chestsPanel.SuspendLayout();
             this.recipesPage.SuspendLayout();
+            this.recipesPanel.SuspendLayout();
             this.villagersPage.SuspendLayout();
+            this.villagersPanel.SuspendLayout();
             this.animalsPage.SuspendLayout();
+            this.animalsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.moneyNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.clubCoinsNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.maxStaminaNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.maxHealthNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mineLevelNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.resilienceNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.immunityNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attackNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.speedNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.knockbackNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attackBonusNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weaponSpeedNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.critChanceNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.critPowerNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.magneticRadiusNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invincibilityNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.precisionNumeric)).BeginInit();
             this.SuspendLayout();
+            // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileMenuItem});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = "menuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(800, 24);
+            this.menuStrip.TabIndex = 1;
+            this.menuStrip.Text = "menuStrip";
+            // 
+            // fileMenuItem
+            // 
+            this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.openMenuItem,
+            this.saveMenuItem});
+            this.fileMenuItem.Name = "fileMenuItem";
+            this.fileMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.fileMenuItem.Text = "&File";
+            // 
+            // openMenuItem
+            // 
+            this.openMenuItem.Name = "openMenuItem";
+            this.openMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.openMenuItem.Text = "&Open...";
+            this.openMenuItem.Click += new System.EventHandler(this.openMenuItem_Click);
+            // 
+            // saveMenuItem
+            // 
+            this.saveMenuItem.Enabled = false;
+            this.saveMenuItem.Name = "saveMenuItem";
+            this.saveMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.saveMenuItem.Text = "&Save";
+            this.saveMenuItem.Click += new System.EventHandler(this.saveMenuItem_Click);
+            // 
+            // openSaveDialog
+            // 
+            this.openSaveDialog.Title = "Open a save file";
             // 
             // tabControl
             // 
@@ -47,7 +165,7 @@ namespace Stardew_Valley_Save_Editor2
             this.tabControl.Controls.Add(this.animalsPage);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.ItemSize = new System.Drawing.Size(64, 64);
-            this.tabControl.Location = new System.Drawing.Point(0, 0);
+            this.tabControl.Location = new System.Drawing.Point(0, 24);
             this.tabControl.Name = "tabControl";
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(800, 640);
@@ -56,31 +174,716 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // playerPage
             // 
-            this.playerPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
             this.playerPage.Controls.Add(this.playerPanel);
+            this.playerPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
             this.playerPage.Location = new System.Drawing.Point(4, 68);
             this.playerPage.Name = "playerPage";
             this.playerPage.Size = new System.Drawing.Size(792, 568);
             this.playerPage.TabIndex = 0;
             this.playerPage.Text = "Player";
             // 
-            // playerPanel
-            // 
-            this.playerPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.playerPanel.Location = new System.Drawing.Point(0, 0);
-            this.playerPanel.Name = "playerPanel";
-            this.playerPanel.Size = new System.Drawing.Size(792, 568);
-            this.playerPanel.TabIndex = 0;
-            // 
             // inventoryPage
             // 
-            this.inventoryPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
             this.inventoryPage.Controls.Add(this.inventoryPanel);
+            this.inventoryPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
             this.inventoryPage.Location = new System.Drawing.Point(4, 68);
             this.inventoryPage.Name = "inventoryPage";
             this.inventoryPage.Size = new System.Drawing.Size(792, 568);
             this.inventoryPage.TabIndex = 1;
             this.inventoryPage.Text = "Inventory";
+            // 
+            // chestsPage
+            // 
+            this.chestsPage.Controls.Add(this.chestsPanel);
+            this.chestsPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
+            this.chestsPage.Location = new System.Drawing.Point(4, 68);
+            this.chestsPage.Name = "chestsPage";
+            this.chestsPage.Size = new System.Drawing.Size(792, 568);
+            this.chestsPage.TabIndex = 2;
+            this.chestsPage.Text = "Chests";
+            // 
+            // recipesPage
+            // 
+            this.recipesPage.Controls.Add(this.recipesPanel);
+            this.recipesPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
+            this.recipesPage.Location = new System.Drawing.Point(4, 68);
+            this.recipesPage.Name = "recipesPage";
+            this.recipesPage.Size = new System.Drawing.Size(792, 568);
+            this.recipesPage.TabIndex = 3;
+            this.recipesPage.Text = "Recipes";
+            // 
+            // villagersPage
+            // 
+            this.villagersPage.Controls.Add(this.villagersPanel);
+            this.villagersPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
+            this.villagersPage.Location = new System.Drawing.Point(4, 68);
+            this.villagersPage.Name = "villagersPage";
+            this.villagersPage.Size = new System.Drawing.Size(792, 568);
+            this.villagersPage.TabIndex = 4;
+            this.villagersPage.Text = "Villagers";
+            // 
+            // animalsPage
+            // 
+            this.animalsPage.Controls.Add(this.animalsPanel);
+            this.animalsPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
+            this.animalsPage.Location = new System.Drawing.Point(4, 68);
+            this.animalsPage.Name = "animalsPage";
+            this.animalsPage.Size = new System.Drawing.Size(792, 568);
+            this.animalsPage.TabIndex = 5;
+            this.animalsPage.Text = "Animals";
+            // 
+            // nameTextBoxCaption
+            // 
+            this.nameTextBoxCaption.AutoSize = true;
+            this.nameTextBoxCaption.Location = new System.Drawing.Point(30, 33);
+            this.nameTextBoxCaption.Name = "nameTextBoxCaption";
+            this.nameTextBoxCaption.Size = new System.Drawing.Size(35, 13);
+            this.nameTextBoxCaption.TabIndex = 1;
+            this.nameTextBoxCaption.Text = "Name:";
+            // 
+            // nameTextBox
+            // 
+            this.nameTextBox.Location = new System.Drawing.Point(170, 30);
+            this.nameTextBox.Name = "nameTextBox";
+            this.nameTextBox.Size = new System.Drawing.Size(150, 20);
+            this.nameTextBox.TabIndex = 2;
+            // 
+            // farmNameTextBoxCaption
+            // 
+            this.farmNameTextBoxCaption.AutoSize = true;
+            this.farmNameTextBoxCaption.Location = new System.Drawing.Point(30, 63);
+            this.farmNameTextBoxCaption.Name = "farmNameTextBoxCaption";
+            this.farmNameTextBoxCaption.Size = new System.Drawing.Size(70, 13);
+            this.farmNameTextBoxCaption.TabIndex = 3;
+            this.farmNameTextBoxCaption.Text = "Farm name:";
+            // 
+            // farmNameTextBox
+            // 
+            this.farmNameTextBox.Location = new System.Drawing.Point(170, 60);
+            this.farmNameTextBox.Name = "farmNameTextBox";
+            this.farmNameTextBox.Size = new System.Drawing.Size(150, 20);
+            this.farmNameTextBox.TabIndex = 4;
+            // 
+            // moneyNumericCaption
+            // 
+            this.moneyNumericCaption.AutoSize = true;
+            this.moneyNumericCaption.Location = new System.Drawing.Point(30, 93);
+            this.moneyNumericCaption.Name = "moneyNumericCaption";
+            this.moneyNumericCaption.Size = new System.Drawing.Size(42, 13);
+            this.moneyNumericCaption.TabIndex = 5;
+            this.moneyNumericCaption.Text = "Money:";
+            // 
+            // moneyNumeric
+            // 
+            this.moneyNumeric.Location = new System.Drawing.Point(170, 90);
+            this.moneyNumeric.Maximum = new decimal(new int[] {
+            2147483647,
+            0,
+            0,
+            0});
+            this.moneyNumeric.Name = "moneyNumeric";
+            this.moneyNumeric.Size = new System.Drawing.Size(150, 20);
+            this.moneyNumeric.TabIndex = 6;
+            // 
+            // moneyEarnedLabelCaption
+            // 
+            this.moneyEarnedLabelCaption.AutoSize = true;
+            this.moneyEarnedLabelCaption.Location = new System.Drawing.Point(30, 123);
+            this.moneyEarnedLabelCaption.Name = "moneyEarnedLabelCaption";
+            this.moneyEarnedLabelCaption.Size = new System.Drawing.Size(133, 13);
+            this.moneyEarnedLabelCaption.TabIndex = 7;
+            this.moneyEarnedLabelCaption.Text = "Total money earned:";
+            // 
+            // moneyEarnedLabel
+            // 
+            this.moneyEarnedLabel.AutoSize = true;
+            this.moneyEarnedLabel.Location = new System.Drawing.Point(170, 123);
+            this.moneyEarnedLabel.Name = "moneyEarnedLabel";
+            this.moneyEarnedLabel.Size = new System.Drawing.Size(7, 13);
+            this.moneyEarnedLabel.TabIndex = 8;
+            this.moneyEarnedLabel.Text = "0";
+            // 
+            // clubCoinsNumericCaption
+            // 
+            this.clubCoinsNumericCaption.AutoSize = true;
+            this.clubCoinsNumericCaption.Location = new System.Drawing.Point(30, 153);
+            this.clubCoinsNumericCaption.Name = "clubCoinsNumericCaption";
+            this.clubCoinsNumericCaption.Size = new System.Drawing.Size(77, 13);
+            this.clubCoinsNumericCaption.TabIndex = 9;
+            this.clubCoinsNumericCaption.Text = "Club coins:";
+            // 
+            // clubCoinsNumeric
+            // 
+            this.clubCoinsNumeric.Location = new System.Drawing.Point(170, 150);
+            this.clubCoinsNumeric.Maximum = new decimal(new int[] {
+            2147483647,
+            0,
+            0,
+            0});
+            this.clubCoinsNumeric.Name = "clubCoinsNumeric";
+            this.clubCoinsNumeric.Size = new System.Drawing.Size(150, 20);
+            this.clubCoinsNumeric.TabIndex = 10;
+            // 
+            // maxStaminaNumericCaption
+            // 
+            this.maxStaminaNumericCaption.AutoSize = true;
+            this.maxStaminaNumericCaption.Location = new System.Drawing.Point(30, 183);
+            this.maxStaminaNumericCaption.Name = "maxStaminaNumericCaption";
+            this.maxStaminaNumericCaption.Size = new System.Drawing.Size(84, 13);
+            this.maxStaminaNumericCaption.TabIndex = 11;
+            this.maxStaminaNumericCaption.Text = "Max stamina:";
+            // 
+            // maxStaminaNumeric
+            // 
+            this.maxStaminaNumeric.Location = new System.Drawing.Point(170, 180);
+            this.maxStaminaNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.maxStaminaNumeric.Name = "maxStaminaNumeric";
+            this.maxStaminaNumeric.Size = new System.Drawing.Size(150, 20);
+            this.maxStaminaNumeric.TabIndex = 12;
+            // 
+            // maxHealthNumericCaption
+            // 
+            this.maxHealthNumericCaption.AutoSize = true;
+            this.maxHealthNumericCaption.Location = new System.Drawing.Point(30, 213);
+            this.maxHealthNumericCaption.Name = "maxHealthNumericCaption";
+            this.maxHealthNumericCaption.Size = new System.Drawing.Size(77, 13);
+            this.maxHealthNumericCaption.TabIndex = 13;
+            this.maxHealthNumericCaption.Text = "Max health:";
+            // 
+            // maxHealthNumeric
+            // 
+            this.maxHealthNumeric.Location = new System.Drawing.Point(170, 210);
+            this.maxHealthNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.maxHealthNumeric.Name = "maxHealthNumeric";
+            this.maxHealthNumeric.Size = new System.Drawing.Size(150, 20);
+            this.maxHealthNumeric.TabIndex = 14;
+            // 
+            // mineLevelNumericCaption
+            // 
+            this.mineLevelNumericCaption.AutoSize = true;
+            this.mineLevelNumericCaption.Location = new System.Drawing.Point(30, 243);
+            this.mineLevelNumericCaption.Name = "mineLevelNumericCaption";
+            this.mineLevelNumericCaption.Size = new System.Drawing.Size(133, 13);
+            this.mineLevelNumericCaption.TabIndex = 15;
+            this.mineLevelNumericCaption.Text = "Deepest mine level:";
+            // 
+            // mineLevelNumeric
+            // 
+            this.mineLevelNumeric.Location = new System.Drawing.Point(170, 240);
+            this.mineLevelNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.mineLevelNumeric.Name = "mineLevelNumeric";
+            this.mineLevelNumeric.Size = new System.Drawing.Size(150, 20);
+            this.mineLevelNumeric.TabIndex = 16;
+            // 
+            // resilienceNumericCaption
+            // 
+            this.resilienceNumericCaption.AutoSize = true;
+            this.resilienceNumericCaption.Location = new System.Drawing.Point(30, 273);
+            this.resilienceNumericCaption.Name = "resilienceNumericCaption";
+            this.resilienceNumericCaption.Size = new System.Drawing.Size(77, 13);
+            this.resilienceNumericCaption.TabIndex = 17;
+            this.resilienceNumericCaption.Text = "Resilience:";
+            // 
+            // resilienceNumeric
+            // 
+            this.resilienceNumeric.Location = new System.Drawing.Point(170, 270);
+            this.resilienceNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.resilienceNumeric.Name = "resilienceNumeric";
+            this.resilienceNumeric.Size = new System.Drawing.Size(150, 20);
+            this.resilienceNumeric.TabIndex = 18;
+            // 
+            // immunityNumericCaption
+            // 
+            this.immunityNumericCaption.AutoSize = true;
+            this.immunityNumericCaption.Location = new System.Drawing.Point(30, 303);
+            this.immunityNumericCaption.Name = "immunityNumericCaption";
+            this.immunityNumericCaption.Size = new System.Drawing.Size(63, 13);
+            this.immunityNumericCaption.TabIndex = 19;
+            this.immunityNumericCaption.Text = "Immunity:";
+            // 
+            // immunityNumeric
+            // 
+            this.immunityNumeric.Location = new System.Drawing.Point(170, 300);
+            this.immunityNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.immunityNumeric.Name = "immunityNumeric";
+            this.immunityNumeric.Size = new System.Drawing.Size(150, 20);
+            this.immunityNumeric.TabIndex = 20;
+            // 
+            // attackNumericCaption
+            // 
+            this.attackNumericCaption.AutoSize = true;
+            this.attackNumericCaption.Location = new System.Drawing.Point(30, 333);
+            this.attackNumericCaption.Name = "attackNumericCaption";
+            this.attackNumericCaption.Size = new System.Drawing.Size(49, 13);
+            this.attackNumericCaption.TabIndex = 21;
+            this.attackNumericCaption.Text = "Attack:";
+            // 
+            // attackNumeric
+            // 
+            this.attackNumeric.Location = new System.Drawing.Point(170, 330);
+            this.attackNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.attackNumeric.Name = "attackNumeric";
+            this.attackNumeric.Size = new System.Drawing.Size(150, 20);
+            this.attackNumeric.TabIndex = 22;
+            // 
+            // speedNumericCaption
+            // 
+            this.speedNumericCaption.AutoSize = true;
+            this.speedNumericCaption.Location = new System.Drawing.Point(30, 363);
+            this.speedNumericCaption.Name = "speedNumericCaption";
+            this.speedNumericCaption.Size = new System.Drawing.Size(42, 13);
+            this.speedNumericCaption.TabIndex = 23;
+            this.speedNumericCaption.Text = "Speed:";
+            // 
+            // speedNumeric
+            // 
+            this.speedNumeric.Location = new System.Drawing.Point(170, 360);
+            this.speedNumeric.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.speedNumeric.Name = "speedNumeric";
+            this.speedNumeric.Size = new System.Drawing.Size(150, 20);
+            this.speedNumeric.TabIndex = 24;
+            // 
+            // knockbackNumericCaption
+            // 
+            this.knockbackNumericCaption.AutoSize = true;
+            this.knockbackNumericCaption.Location = new System.Drawing.Point(340, 33);
+            this.knockbackNumericCaption.Name = "knockbackNumericCaption";
+            this.knockbackNumericCaption.Size = new System.Drawing.Size(70, 13);
+            this.knockbackNumericCaption.TabIndex = 25;
+            this.knockbackNumericCaption.Text = "Knockback:";
+            // 
+            // knockbackNumeric
+            // 
+            this.knockbackNumeric.DecimalPlaces = 3;
+            this.knockbackNumeric.Location = new System.Drawing.Point(470, 30);
+            this.knockbackNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.knockbackNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.knockbackNumeric.Name = "knockbackNumeric";
+            this.knockbackNumeric.Size = new System.Drawing.Size(100, 20);
+            this.knockbackNumeric.TabIndex = 26;
+            // 
+            // attackBonusNumericCaption
+            // 
+            this.attackBonusNumericCaption.AutoSize = true;
+            this.attackBonusNumericCaption.Location = new System.Drawing.Point(340, 63);
+            this.attackBonusNumericCaption.Name = "attackBonusNumericCaption";
+            this.attackBonusNumericCaption.Size = new System.Drawing.Size(91, 13);
+            this.attackBonusNumericCaption.TabIndex = 27;
+            this.attackBonusNumericCaption.Text = "Attack bonus:";
+            // 
+            // attackBonusNumeric
+            // 
+            this.attackBonusNumeric.DecimalPlaces = 3;
+            this.attackBonusNumeric.Location = new System.Drawing.Point(470, 60);
+            this.attackBonusNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.attackBonusNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.attackBonusNumeric.Name = "attackBonusNumeric";
+            this.attackBonusNumeric.Size = new System.Drawing.Size(100, 20);
+            this.attackBonusNumeric.TabIndex = 28;
+            // 
+            // weaponSpeedNumericCaption
+            // 
+            this.weaponSpeedNumericCaption.AutoSize = true;
+            this.weaponSpeedNumericCaption.Location = new System.Drawing.Point(340, 93);
+            this.weaponSpeedNumericCaption.Name = "weaponSpeedNumericCaption";
+            this.weaponSpeedNumericCaption.Size = new System.Drawing.Size(91, 13);
+            this.weaponSpeedNumericCaption.TabIndex = 29;
+            this.weaponSpeedNumericCaption.Text = "Weapon speed:";
+            // 
+            // weaponSpeedNumeric
+            // 
+            this.weaponSpeedNumeric.DecimalPlaces = 3;
+            this.weaponSpeedNumeric.Location = new System.Drawing.Point(470, 90);
+            this.weaponSpeedNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.weaponSpeedNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.weaponSpeedNumeric.Name = "weaponSpeedNumeric";
+            this.weaponSpeedNumeric.Size = new System.Drawing.Size(100, 20);
+            this.weaponSpeedNumeric.TabIndex = 30;
+            // 
+            // critChanceNumericCaption
+            // 
+            this.critChanceNumericCaption.AutoSize = true;
+            this.critChanceNumericCaption.Location = new System.Drawing.Point(340, 123);
+            this.critChanceNumericCaption.Name = "critChanceNumericCaption";
+            this.critChanceNumericCaption.Size = new System.Drawing.Size(84, 13);
+            this.critChanceNumericCaption.TabIndex = 31;
+            this.critChanceNumericCaption.Text = "Crit chance:";
+            // 
+            // critChanceNumeric
+            // 
+            this.critChanceNumeric.DecimalPlaces = 3;
+            this.critChanceNumeric.Location = new System.Drawing.Point(470, 120);
+            this.critChanceNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.critChanceNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.critChanceNumeric.Name = "critChanceNumeric";
+            this.critChanceNumeric.Size = new System.Drawing.Size(100, 20);
+            this.critChanceNumeric.TabIndex = 32;
+            // 
+            // critPowerNumericCaption
+            // 
+            this.critPowerNumericCaption.AutoSize = true;
+            this.critPowerNumericCaption.Location = new System.Drawing.Point(340, 153);
+            this.critPowerNumericCaption.Name = "critPowerNumericCaption";
+            this.critPowerNumericCaption.Size = new System.Drawing.Size(77, 13);
+            this.critPowerNumericCaption.TabIndex = 33;
+            this.critPowerNumericCaption.Text = "Crit power:";
+            // 
+            // critPowerNumeric
+            // 
+            this.critPowerNumeric.DecimalPlaces = 3;
+            this.critPowerNumeric.Location = new System.Drawing.Point(470, 150);
+            this.critPowerNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.critPowerNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.critPowerNumeric.Name = "critPowerNumeric";
+            this.critPowerNumeric.Size = new System.Drawing.Size(100, 20);
+            this.critPowerNumeric.TabIndex = 34;
+            // 
+            // magneticRadiusNumericCaption
+            // 
+            this.magneticRadiusNumericCaption.AutoSize = true;
+            this.magneticRadiusNumericCaption.Location = new System.Drawing.Point(340, 183);
+            this.magneticRadiusNumericCaption.Name = "magneticRadiusNumericCaption";
+            this.magneticRadiusNumericCaption.Size = new System.Drawing.Size(112, 13);
+            this.magneticRadiusNumericCaption.TabIndex = 35;
+            this.magneticRadiusNumericCaption.Text = "Magnetic radius:";
+            // 
+            // magneticRadiusNumeric
+            // 
+            this.magneticRadiusNumeric.DecimalPlaces = 3;
+            this.magneticRadiusNumeric.Location = new System.Drawing.Point(470, 180);
+            this.magneticRadiusNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.magneticRadiusNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.magneticRadiusNumeric.Name = "magneticRadiusNumeric";
+            this.magneticRadiusNumeric.Size = new System.Drawing.Size(100, 20);
+            this.magneticRadiusNumeric.TabIndex = 36;
+            // 
+            // invincibilityNumericCaption
+            // 
+            this.invincibilityNumericCaption.AutoSize = true;
+            this.invincibilityNumericCaption.Location = new System.Drawing.Point(340, 213);
+            this.invincibilityNumericCaption.Name = "invincibilityNumericCaption";
+            this.invincibilityNumericCaption.Size = new System.Drawing.Size(140, 13);
+            this.invincibilityNumericCaption.TabIndex = 37;
+            this.invincibilityNumericCaption.Text = "Invincibility timer:";
+            // 
+            // invincibilityNumeric
+            // 
+            this.invincibilityNumeric.DecimalPlaces = 3;
+            this.invincibilityNumeric.Location = new System.Drawing.Point(470, 210);
+            this.invincibilityNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.invincibilityNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.invincibilityNumeric.Name = "invincibilityNumeric";
+            this.invincibilityNumeric.Size = new System.Drawing.Size(100, 20);
+            this.invincibilityNumeric.TabIndex = 38;
+            // 
+            // precisionNumericCaption
+            // 
+            this.precisionNumericCaption.AutoSize = true;
+            this.precisionNumericCaption.Location = new System.Drawing.Point(340, 243);
+            this.precisionNumericCaption.Name = "precisionNumericCaption";
+            this.precisionNumericCaption.Size = new System.Drawing.Size(119, 13);
+            this.precisionNumericCaption.TabIndex = 39;
+            this.precisionNumericCaption.Text = "Weapon precision:";
+            // 
+            // precisionNumeric
+            // 
+            this.precisionNumeric.DecimalPlaces = 3;
+            this.precisionNumeric.Location = new System.Drawing.Point(470, 240);
+            this.precisionNumeric.Maximum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            0});
+            this.precisionNumeric.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
+            this.precisionNumeric.Name = "precisionNumeric";
+            this.precisionNumeric.Size = new System.Drawing.Size(100, 20);
+            this.precisionNumeric.TabIndex = 40;
+            // 
+            // skullKeyCheckBox
+            // 
+            this.skullKeyCheckBox.AutoSize = true;
+            this.skullKeyCheckBox.Location = new System.Drawing.Point(340, 275);
+            this.skullKeyCheckBox.Name = "skullKeyCheckBox";
+            this.skullKeyCheckBox.Size = new System.Drawing.Size(83, 17);
+            this.skullKeyCheckBox.TabIndex = 41;
+            this.skullKeyCheckBox.Text = "Skull key";
+            this.skullKeyCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // rustyKeyCheckBox
+            // 
+            this.rustyKeyCheckBox.AutoSize = true;
+            this.rustyKeyCheckBox.Location = new System.Drawing.Point(460, 275);
+            this.rustyKeyCheckBox.Name = "rustyKeyCheckBox";
+            this.rustyKeyCheckBox.Size = new System.Drawing.Size(83, 17);
+            this.rustyKeyCheckBox.TabIndex = 42;
+            this.rustyKeyCheckBox.Text = "Rusty key";
+            this.rustyKeyCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // skullDoorCheckBox
+            // 
+            this.skullDoorCheckBox.AutoSize = true;
+            this.skullDoorCheckBox.Location = new System.Drawing.Point(340, 299);
+            this.skullDoorCheckBox.Name = "skullDoorCheckBox";
+            this.skullDoorCheckBox.Size = new System.Drawing.Size(125, 17);
+            this.skullDoorCheckBox.TabIndex = 43;
+            this.skullDoorCheckBox.Text = "Skull door open";
+            this.skullDoorCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // stardewHeroCheckBox
+            // 
+            this.stardewHeroCheckBox.AutoSize = true;
+            this.stardewHeroCheckBox.Location = new System.Drawing.Point(460, 299);
+            this.stardewHeroCheckBox.Name = "stardewHeroCheckBox";
+            this.stardewHeroCheckBox.Size = new System.Drawing.Size(104, 17);
+            this.stardewHeroCheckBox.TabIndex = 44;
+            this.stardewHeroCheckBox.Text = "Stardew hero";
+            this.stardewHeroCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // clubCardCheckBox
+            // 
+            this.clubCardCheckBox.AutoSize = true;
+            this.clubCardCheckBox.Location = new System.Drawing.Point(340, 323);
+            this.clubCardCheckBox.Name = "clubCardCheckBox";
+            this.clubCardCheckBox.Size = new System.Drawing.Size(83, 17);
+            this.clubCardCheckBox.TabIndex = 45;
+            this.clubCardCheckBox.Text = "Club card";
+            this.clubCardCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // busTicketCheckBox
+            // 
+            this.busTicketCheckBox.AutoSize = true;
+            this.busTicketCheckBox.Location = new System.Drawing.Point(460, 323);
+            this.busTicketCheckBox.Name = "busTicketCheckBox";
+            this.busTicketCheckBox.Size = new System.Drawing.Size(90, 17);
+            this.busTicketCheckBox.TabIndex = 46;
+            this.busTicketCheckBox.Text = "Bus ticket";
+            this.busTicketCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // specialCharmCheckBox
+            // 
+            this.specialCharmCheckBox.AutoSize = true;
+            this.specialCharmCheckBox.Location = new System.Drawing.Point(340, 347);
+            this.specialCharmCheckBox.Name = "specialCharmCheckBox";
+            this.specialCharmCheckBox.Size = new System.Drawing.Size(111, 17);
+            this.specialCharmCheckBox.TabIndex = 47;
+            this.specialCharmCheckBox.Text = "Special charm";
+            this.specialCharmCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // dwarvesCheckBox
+            // 
+            this.dwarvesCheckBox.AutoSize = true;
+            this.dwarvesCheckBox.Location = new System.Drawing.Point(460, 347);
+            this.dwarvesCheckBox.Name = "dwarvesCheckBox";
+            this.dwarvesCheckBox.Size = new System.Drawing.Size(125, 17);
+            this.dwarvesCheckBox.TabIndex = 48;
+            this.dwarvesCheckBox.Text = "Speaks Dwarvish";
+            this.dwarvesCheckBox.UseVisualStyleBackColor = true;
+            // 
+            // professionsCaption
+            // 
+            this.professionsCaption.AutoSize = true;
+            this.professionsCaption.Location = new System.Drawing.Point(600, 30);
+            this.professionsCaption.Name = "professionsCaption";
+            this.professionsCaption.Size = new System.Drawing.Size(84, 13);
+            this.professionsCaption.TabIndex = 49;
+            this.professionsCaption.Text = "Professions:";
+            // 
+            // professionsList
+            // 
+            this.professionsList.Items.AddRange(new object[] {
+            "Rancher",
+            "Tiller",
+            "Coopmaster",
+            "Shepherd",
+            "Artisan",
+            "Agriculturist",
+            "Fisher",
+            "Trapper",
+            "Angler",
+            "Pirate",
+            "Mariner",
+            "Luremaster",
+            "Forester",
+            "Gatherer",
+            "Lumberjack",
+            "Tapper",
+            "Botanist",
+            "Tracker",
+            "Miner",
+            "Geologist",
+            "Blacksmith",
+            "Prospector",
+            "Excavator",
+            "Gemologist",
+            "Fighter",
+            "Scout",
+            "Brute",
+            "Defender",
+            "Acrobat",
+            "Desperado"});
+            this.professionsList.CheckOnClick = true;
+            this.professionsList.FormattingEnabled = true;
+            this.professionsList.Location = new System.Drawing.Point(600, 50);
+            this.professionsList.Name = "professionsList";
+            this.professionsList.Size = new System.Drawing.Size(165, 334);
+            this.professionsList.TabIndex = 50;
+            // 
+            // characterEditorButton
+            // 
+            this.characterEditorButton.Location = new System.Drawing.Point(30, 400);
+            this.characterEditorButton.Name = "characterEditorButton";
+            this.characterEditorButton.Size = new System.Drawing.Size(150, 30);
+            this.characterEditorButton.TabIndex = 51;
+            this.characterEditorButton.Text = "Character Editor";
+            this.characterEditorButton.UseVisualStyleBackColor = true;
+            this.characterEditorButton.Click += new System.EventHandler(this.characterEditorButton_Click);
+            // 
+            // playerPanel
+            // 
+            this.playerPanel.Controls.Add(this.characterEditorButton);
+            this.playerPanel.Controls.Add(this.professionsList);
+            this.playerPanel.Controls.Add(this.professionsCaption);
+            this.playerPanel.Controls.Add(this.dwarvesCheckBox);
+            this.playerPanel.Controls.Add(this.specialCharmCheckBox);
+            this.playerPanel.Controls.Add(this.busTicketCheckBox);
+            this.playerPanel.Controls.Add(this.clubCardCheckBox);
+            this.playerPanel.Controls.Add(this.stardewHeroCheckBox);
+            this.playerPanel.Controls.Add(this.skullDoorCheckBox);
+            this.playerPanel.Controls.Add(this.rustyKeyCheckBox);
+            this.playerPanel.Controls.Add(this.skullKeyCheckBox);
+            this.playerPanel.Controls.Add(this.precisionNumeric);
+            this.playerPanel.Controls.Add(this.precisionNumericCaption);
+            this.playerPanel.Controls.Add(this.invincibilityNumeric);
+            this.playerPanel.Controls.Add(this.invincibilityNumericCaption);
+            this.playerPanel.Controls.Add(this.magneticRadiusNumeric);
+            this.playerPanel.Controls.Add(this.magneticRadiusNumericCaption);
+            this.playerPanel.Controls.Add(this.critPowerNumeric);
+            this.playerPanel.Controls.Add(this.critPowerNumericCaption);
+            this.playerPanel.Controls.Add(this.critChanceNumeric);
+            this.playerPanel.Controls.Add(this.critChanceNumericCaption);
+            this.playerPanel.Controls.Add(this.weaponSpeedNumeric);
+            this.playerPanel.Controls.Add(this.weaponSpeedNumericCaption);
+            this.playerPanel.Controls.Add(this.attackBonusNumeric);
+            this.playerPanel.Controls.Add(this.attackBonusNumericCaption);
+            this.playerPanel.Controls.Add(this.knockbackNumeric);
+            this.playerPanel.Controls.Add(this.knockbackNumericCaption);
+            this.playerPanel.Controls.Add(this.speedNumeric);
+            this.playerPanel.Controls.Add(this.speedNumericCaption);
+            this.playerPanel.Controls.Add(this.attackNumeric);
+            this.playerPanel.Controls.Add(this.attackNumericCaption);
+            this.playerPanel.Controls.Add(this.immunityNumeric);
+            this.playerPanel.Controls.Add(this.immunityNumericCaption);
+            this.playerPanel.Controls.Add(this.resilienceNumeric);
+            this.playerPanel.Controls.Add(this.resilienceNumericCaption);
+            this.playerPanel.Controls.Add(this.mineLevelNumeric);
+            this.playerPanel.Controls.Add(this.mineLevelNumericCaption);
+            this.playerPanel.Controls.Add(this.maxHealthNumeric);
+            this.playerPanel.Controls.Add(this.maxHealthNumericCaption);
+            this.playerPanel.Controls.Add(this.maxStaminaNumeric);
+            this.playerPanel.Controls.Add(this.maxStaminaNumericCaption);
+            this.playerPanel.Controls.Add(this.clubCoinsNumeric);
+            this.playerPanel.Controls.Add(this.clubCoinsNumericCaption);
+            this.playerPanel.Controls.Add(this.moneyEarnedLabel);
+            this.playerPanel.Controls.Add(this.moneyEarnedLabelCaption);
+            this.playerPanel.Controls.Add(this.moneyNumeric);
+            this.playerPanel.Controls.Add(this.moneyNumericCaption);
+            this.playerPanel.Controls.Add(this.farmNameTextBox);
+            this.playerPanel.Controls.Add(this.farmNameTextBoxCaption);
+            this.playerPanel.Controls.Add(this.nameTextBox);
+            this.playerPanel.Controls.Add(this.nameTextBoxCaption);
+            this.playerPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.playerPanel.Location = new System.Drawing.Point(0, 0);
+            this.playerPanel.Name = "playerPanel";
+            this.playerPanel.Size = new System.Drawing.Size(792, 568);
+            this.playerPanel.TabIndex = 0;
             // 
             // inventoryPanel
             // 
@@ -90,16 +893,6 @@ namespace Stardew_Valley_Save_Editor2
             this.inventoryPanel.Size = new System.Drawing.Size(792, 568);
             this.inventoryPanel.TabIndex = 0;
             // 
-            // chestsPage
-            // 
-            this.chestsPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
-            this.chestsPage.Controls.Add(this.chestsPanel);
-            this.chestsPage.Location = new System.Drawing.Point(4, 68);
-            this.chestsPage.Name = "chestsPage";
-            this.chestsPage.Size = new System.Drawing.Size(792, 568);
-            this.chestsPage.TabIndex = 2;
-            this.chestsPage.Text = "Chests";
-            // 
             // chestsPanel
             // 
             this.chestsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -107,16 +900,6 @@ namespace Stardew_Valley_Save_Editor2
             this.chestsPanel.Name = "chestsPanel";
             this.chestsPanel.Size = new System.Drawing.Size(792, 568);
             this.chestsPanel.TabIndex = 0;
-            // 
-            // recipesPage
-            // 
-            this.recipesPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
-            this.recipesPage.Controls.Add(this.recipesPanel);
-            this.recipesPage.Location = new System.Drawing.Point(4, 68);
-            this.recipesPage.Name = "recipesPage";
-            this.recipesPage.Size = new System.Drawing.Size(792, 568);
-            this.recipesPage.TabIndex = 3;
-            this.recipesPage.Text = "Recipes";
             // 
             // recipesPanel
             // 
@@ -126,16 +909,6 @@ namespace Stardew_Valley_Save_Editor2
             this.recipesPanel.Size = new System.Drawing.Size(792, 568);
             this.recipesPanel.TabIndex = 0;
             // 
-            // villagersPage
-            // 
-            this.villagersPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
-            this.villagersPage.Controls.Add(this.villagersPanel);
-            this.villagersPage.Location = new System.Drawing.Point(4, 68);
-            this.villagersPage.Name = "villagersPage";
-            this.villagersPage.Size = new System.Drawing.Size(792, 568);
-            this.villagersPage.TabIndex = 4;
-            this.villagersPage.Text = "Villagers";
-            // 
             // villagersPanel
             // 
             this.villagersPanel.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -143,16 +916,6 @@ namespace Stardew_Valley_Save_Editor2
             this.villagersPanel.Name = "villagersPanel";
             this.villagersPanel.Size = new System.Drawing.Size(792, 568);
             this.villagersPanel.TabIndex = 0;
-            // 
-            // animalsPage
-            // 
-            this.animalsPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(210)))), ((int)(((byte)(132)))));
-            this.animalsPage.Controls.Add(this.animalsPanel);
-            this.animalsPage.Location = new System.Drawing.Point(4, 68);
-            this.animalsPage.Name = "animalsPage";
-            this.animalsPage.Size = new System.Drawing.Size(792, 568);
-            this.animalsPage.TabIndex = 5;
-            this.animalsPage.Text = "Animals";
             // 
             // animalsPanel
             // 
@@ -164,24 +927,57 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // Form1
             // 
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.menuStrip);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 640);
-            this.Controls.Add(this.tabControl);
+            this.ClientSize = new System.Drawing.Size(800, 664);
+            this.MainMenuStrip = this.menuStrip;
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Stardew Valley Save Editor";
             this.tabControl.ResumeLayout(false);
             this.playerPage.ResumeLayout(false);
+            this.playerPanel.ResumeLayout(false);
             this.inventoryPage.ResumeLayout(false);
+            this.inventoryPanel.ResumeLayout(false);
             this.chestsPage.ResumeLayout(false);
+            this.chestsPanel.ResumeLayout(false);
             this.recipesPage.ResumeLayout(false);
+            this.recipesPanel.ResumeLayout(false);
             this.villagersPage.ResumeLayout(false);
+            this.villagersPanel.ResumeLayout(false);
             this.animalsPage.ResumeLayout(false);
+            this.animalsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.moneyNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.clubCoinsNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.maxStaminaNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.maxHealthNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mineLevelNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.resilienceNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.immunityNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attackNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.speedNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.knockbackNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attackBonusNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.weaponSpeedNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.critChanceNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.critPowerNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.magneticRadiusNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invincibilityNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.precisionNumeric)).EndInit();
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
+        private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveMenuItem;
+        private System.Windows.Forms.OpenFileDialog openSaveDialog;
         private Stardew_Valley_Save_Editor2.StardewTabControl tabControl;
         private System.Windows.Forms.TabPage playerPage;
         private StardewPanel.StardewPanel playerPanel;
@@ -195,5 +991,56 @@ namespace Stardew_Valley_Save_Editor2
         private StardewPanel.StardewPanel villagersPanel;
         private System.Windows.Forms.TabPage animalsPage;
         private StardewPanel.StardewPanel animalsPanel;
+        private System.Windows.Forms.Label nameTextBoxCaption;
+        private System.Windows.Forms.TextBox nameTextBox;
+        private System.Windows.Forms.Label farmNameTextBoxCaption;
+        private System.Windows.Forms.TextBox farmNameTextBox;
+        private System.Windows.Forms.Label moneyNumericCaption;
+        private System.Windows.Forms.NumericUpDown moneyNumeric;
+        private System.Windows.Forms.Label moneyEarnedLabelCaption;
+        private System.Windows.Forms.Label moneyEarnedLabel;
+        private System.Windows.Forms.Label clubCoinsNumericCaption;
+        private System.Windows.Forms.NumericUpDown clubCoinsNumeric;
+        private System.Windows.Forms.Label maxStaminaNumericCaption;
+        private System.Windows.Forms.NumericUpDown maxStaminaNumeric;
+        private System.Windows.Forms.Label maxHealthNumericCaption;
+        private System.Windows.Forms.NumericUpDown maxHealthNumeric;
+        private System.Windows.Forms.Label mineLevelNumericCaption;
+        private System.Windows.Forms.NumericUpDown mineLevelNumeric;
+        private System.Windows.Forms.Label resilienceNumericCaption;
+        private System.Windows.Forms.NumericUpDown resilienceNumeric;
+        private System.Windows.Forms.Label immunityNumericCaption;
+        private System.Windows.Forms.NumericUpDown immunityNumeric;
+        private System.Windows.Forms.Label attackNumericCaption;
+        private System.Windows.Forms.NumericUpDown attackNumeric;
+        private System.Windows.Forms.Label speedNumericCaption;
+        private System.Windows.Forms.NumericUpDown speedNumeric;
+        private System.Windows.Forms.Label knockbackNumericCaption;
+        private System.Windows.Forms.NumericUpDown knockbackNumeric;
+        private System.Windows.Forms.Label attackBonusNumericCaption;
+        private System.Windows.Forms.NumericUpDown attackBonusNumeric;
+        private System.Windows.Forms.Label weaponSpeedNumericCaption;
+        private System.Windows.Forms.NumericUpDown weaponSpeedNumeric;
+        private System.Windows.Forms.Label critChanceNumericCaption;
+        private System.Windows.Forms.NumericUpDown critChanceNumeric;
+        private System.Windows.Forms.Label critPowerNumericCaption;
+        private System.Windows.Forms.NumericUpDown critPowerNumeric;
+        private System.Windows.Forms.Label magneticRadiusNumericCaption;
+        private System.Windows.Forms.NumericUpDown magneticRadiusNumeric;
+        private System.Windows.Forms.Label invincibilityNumericCaption;
+        private System.Windows.Forms.NumericUpDown invincibilityNumeric;
+        private System.Windows.Forms.Label precisionNumericCaption;
+        private System.Windows.Forms.NumericUpDown precisionNumeric;
+        private System.Windows.Forms.CheckBox skullKeyCheckBox;
+        private System.Windows.Forms.CheckBox rustyKeyCheckBox;
+        private System.Windows.Forms.CheckBox skullDoorCheckBox;
+        private System.Windows.Forms.CheckBox stardewHeroCheckBox;
+        private System.Windows.Forms.CheckBox clubCardCheckBox;
+        private System.Windows.Forms.CheckBox busTicketCheckBox;
+        private System.Windows.Forms.CheckBox specialCharmCheckBox;
+        private System.Windows.Forms.CheckBox dwarvesCheckBox;
+        private System.Windows.Forms.Label professionsCaption;
+        private System.Windows.Forms.CheckedListBox professionsList;
+        private System.Windows.Forms.Button characterEditorButton;
     }
 }

@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Reflection;
+
+namespace StardewValleySaveEditor2.Tests
+{
+    /// <summary>
+    /// Copies of the small save under Data, and access to the private members the forms use.
+    /// </summary>
+    internal static class Fixture
+    {
+        /// <summary>
+        /// A saves folder of its own holding Farm_1/Farm_1; returns the save's path.
+        /// </summary>
+        public static string CopySave()
+        {
+            string saves = Path.Combine(Path.GetTempPath(), "sve-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(saves, "Farm_1"));
+            string path = Path.Combine(saves, "Farm_1", "Farm_1");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Farm_1"), path);
+            return path;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+    }
+}
