@@ -84,6 +84,35 @@ namespace Stardew_Valley_Save_Editor2
             this.professionsCaption = new System.Windows.Forms.Label();
             this.professionsList = new System.Windows.Forms.CheckedListBox();
             this.characterEditorButton = new System.Windows.Forms.Button();
+            this.inventoryGrid = new System.Windows.Forms.DataGridView();
+            this.inventoryGridId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.inventoryGridImage = new System.Windows.Forms.DataGridViewImageColumn();
+            this.inventoryGridName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.inventoryGridAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.inventoryAmountCaption = new System.Windows.Forms.Label();
+            this.inventoryAmount = new System.Windows.Forms.NumericUpDown();
+            this.inventoryQualityCaption = new System.Windows.Forms.Label();
+            this.inventoryQuality = new System.Windows.Forms.NumericUpDown();
+            this.inventoryToolLevelCaption = new System.Windows.Forms.Label();
+            this.inventoryToolLevel = new System.Windows.Forms.NumericUpDown();
+            this.inventoryUpdateButton = new System.Windows.Forms.Button();
+            this.inventoryReplaceCaption = new System.Windows.Forms.Label();
+            this.inventoryItemComboBox = new System.Windows.Forms.ComboBox();
+            this.inventoryReplaceButton = new System.Windows.Forms.Button();
+            this.chestList = new System.Windows.Forms.ListBox();
+            this.chestGrid = new System.Windows.Forms.DataGridView();
+            this.chestGridId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.chestGridImage = new System.Windows.Forms.DataGridViewImageColumn();
+            this.chestGridName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.chestGridAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.chestAmountCaption = new System.Windows.Forms.Label();
+            this.chestAmount = new System.Windows.Forms.NumericUpDown();
+            this.chestQualityCaption = new System.Windows.Forms.Label();
+            this.chestQuality = new System.Windows.Forms.NumericUpDown();
+            this.chestUpdateButton = new System.Windows.Forms.Button();
+            this.chestReplaceCaption = new System.Windows.Forms.Label();
+            this.chestItemComboBox = new System.Windows.Forms.ComboBox();
+            this.chestReplaceButton = new System.Windows.Forms.Button();
             this.menuStrip.SuspendLayout();
             this.tabControl.SuspendLayout();
             this.playerPage.SuspendLayout();
@@ -115,6 +144,13 @@ namespace Stardew_Valley_Save_Editor2
             ((System.ComponentModel.ISupportInitialize)(this.magneticRadiusNumeric)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invincibilityNumeric)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.precisionNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryQuality)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryToolLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chestGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chestAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chestQuality)).BeginInit();
             this.SuspendLayout();
             // 
             // menuStrip
@@ -826,6 +862,300 @@ namespace Stardew_Valley_Save_Editor2
             this.characterEditorButton.UseVisualStyleBackColor = true;
             this.characterEditorButton.Click += new System.EventHandler(this.characterEditorButton_Click);
             // 
+            // inventoryGrid
+            // 
+            this.inventoryGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.inventoryGridId,
+            this.inventoryGridImage,
+            this.inventoryGridName,
+            this.inventoryGridAmount});
+            this.inventoryGrid.AllowUserToAddRows = false;
+            this.inventoryGrid.AllowUserToDeleteRows = false;
+            this.inventoryGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.inventoryGrid.Location = new System.Drawing.Point(30, 30);
+            this.inventoryGrid.MultiSelect = false;
+            this.inventoryGrid.Name = "inventoryGrid";
+            this.inventoryGrid.ReadOnly = true;
+            this.inventoryGrid.RowHeadersVisible = false;
+            this.inventoryGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.inventoryGrid.Size = new System.Drawing.Size(420, 500);
+            this.inventoryGrid.TabIndex = 52;
+            this.inventoryGrid.SelectionChanged += new System.EventHandler(this.inventoryGrid_SelectionChanged);
+            // 
+            // inventoryGridId
+            // 
+            this.inventoryGridId.DataPropertyName = "ID";
+            this.inventoryGridId.HeaderText = "Slot";
+            this.inventoryGridId.Name = "inventoryGridId";
+            this.inventoryGridId.ReadOnly = true;
+            this.inventoryGridId.Width = 40;
+            // 
+            // inventoryGridImage
+            // 
+            this.inventoryGridImage.DataPropertyName = "ITEMIMAGE";
+            this.inventoryGridImage.HeaderText = "";
+            this.inventoryGridImage.Name = "inventoryGridImage";
+            this.inventoryGridImage.ReadOnly = true;
+            this.inventoryGridImage.Width = 40;
+            // 
+            // inventoryGridName
+            // 
+            this.inventoryGridName.DataPropertyName = "ITEMNAME";
+            this.inventoryGridName.HeaderText = "Item";
+            this.inventoryGridName.Name = "inventoryGridName";
+            this.inventoryGridName.ReadOnly = true;
+            this.inventoryGridName.Width = 230;
+            // 
+            // inventoryGridAmount
+            // 
+            this.inventoryGridAmount.DataPropertyName = "AMOUNT";
+            this.inventoryGridAmount.HeaderText = "Amount";
+            this.inventoryGridAmount.Name = "inventoryGridAmount";
+            this.inventoryGridAmount.ReadOnly = true;
+            this.inventoryGridAmount.Width = 70;
+            // 
+            // inventoryAmountCaption
+            // 
+            this.inventoryAmountCaption.AutoSize = true;
+            this.inventoryAmountCaption.Location = new System.Drawing.Point(470, 33);
+            this.inventoryAmountCaption.Name = "inventoryAmountCaption";
+            this.inventoryAmountCaption.Size = new System.Drawing.Size(49, 13);
+            this.inventoryAmountCaption.TabIndex = 53;
+            this.inventoryAmountCaption.Text = "Amount:";
+            // 
+            // inventoryAmount
+            // 
+            this.inventoryAmount.Location = new System.Drawing.Point(560, 30);
+            this.inventoryAmount.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.inventoryAmount.Name = "inventoryAmount";
+            this.inventoryAmount.Size = new System.Drawing.Size(80, 20);
+            this.inventoryAmount.TabIndex = 54;
+            // 
+            // inventoryQualityCaption
+            // 
+            this.inventoryQualityCaption.AutoSize = true;
+            this.inventoryQualityCaption.Location = new System.Drawing.Point(470, 63);
+            this.inventoryQualityCaption.Name = "inventoryQualityCaption";
+            this.inventoryQualityCaption.Size = new System.Drawing.Size(56, 13);
+            this.inventoryQualityCaption.TabIndex = 55;
+            this.inventoryQualityCaption.Text = "Quality:";
+            // 
+            // inventoryQuality
+            // 
+            this.inventoryQuality.Location = new System.Drawing.Point(560, 60);
+            this.inventoryQuality.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            0});
+            this.inventoryQuality.Name = "inventoryQuality";
+            this.inventoryQuality.Size = new System.Drawing.Size(80, 20);
+            this.inventoryQuality.TabIndex = 56;
+            // 
+            // inventoryToolLevelCaption
+            // 
+            this.inventoryToolLevelCaption.AutoSize = true;
+            this.inventoryToolLevelCaption.Location = new System.Drawing.Point(470, 93);
+            this.inventoryToolLevelCaption.Name = "inventoryToolLevelCaption";
+            this.inventoryToolLevelCaption.Size = new System.Drawing.Size(77, 13);
+            this.inventoryToolLevelCaption.TabIndex = 57;
+            this.inventoryToolLevelCaption.Text = "Tool level:";
+            // 
+            // inventoryToolLevel
+            // 
+            this.inventoryToolLevel.Location = new System.Drawing.Point(560, 90);
+            this.inventoryToolLevel.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            0});
+            this.inventoryToolLevel.Name = "inventoryToolLevel";
+            this.inventoryToolLevel.Size = new System.Drawing.Size(80, 20);
+            this.inventoryToolLevel.TabIndex = 58;
+            // 
+            // inventoryUpdateButton
+            // 
+            this.inventoryUpdateButton.Location = new System.Drawing.Point(560, 120);
+            this.inventoryUpdateButton.Name = "inventoryUpdateButton";
+            this.inventoryUpdateButton.Size = new System.Drawing.Size(80, 30);
+            this.inventoryUpdateButton.TabIndex = 59;
+            this.inventoryUpdateButton.Text = "Update";
+            this.inventoryUpdateButton.UseVisualStyleBackColor = true;
+            this.inventoryUpdateButton.Click += new System.EventHandler(this.inventoryUpdateButton_Click);
+            // 
+            // inventoryReplaceCaption
+            // 
+            this.inventoryReplaceCaption.AutoSize = true;
+            this.inventoryReplaceCaption.Location = new System.Drawing.Point(470, 180);
+            this.inventoryReplaceCaption.Name = "inventoryReplaceCaption";
+            this.inventoryReplaceCaption.Size = new System.Drawing.Size(91, 13);
+            this.inventoryReplaceCaption.TabIndex = 60;
+            this.inventoryReplaceCaption.Text = "Replace with:";
+            // 
+            // inventoryItemComboBox
+            // 
+            this.inventoryItemComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.inventoryItemComboBox.FormattingEnabled = true;
+            this.inventoryItemComboBox.Location = new System.Drawing.Point(470, 200);
+            this.inventoryItemComboBox.Name = "inventoryItemComboBox";
+            this.inventoryItemComboBox.Size = new System.Drawing.Size(290, 21);
+            this.inventoryItemComboBox.TabIndex = 61;
+            // 
+            // inventoryReplaceButton
+            // 
+            this.inventoryReplaceButton.Location = new System.Drawing.Point(470, 230);
+            this.inventoryReplaceButton.Name = "inventoryReplaceButton";
+            this.inventoryReplaceButton.Size = new System.Drawing.Size(80, 30);
+            this.inventoryReplaceButton.TabIndex = 62;
+            this.inventoryReplaceButton.Text = "Replace";
+            this.inventoryReplaceButton.UseVisualStyleBackColor = true;
+            this.inventoryReplaceButton.Click += new System.EventHandler(this.inventoryReplaceButton_Click);
+            // 
+            // chestList
+            // 
+            this.chestList.FormattingEnabled = true;
+            this.chestList.Location = new System.Drawing.Point(30, 30);
+            this.chestList.Name = "chestList";
+            this.chestList.Size = new System.Drawing.Size(150, 500);
+            this.chestList.TabIndex = 63;
+            this.chestList.SelectedIndexChanged += new System.EventHandler(this.chestList_SelectedIndexChanged);
+            // 
+            // chestGrid
+            // 
+            this.chestGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.chestGridId,
+            this.chestGridImage,
+            this.chestGridName,
+            this.chestGridAmount});
+            this.chestGrid.AllowUserToAddRows = false;
+            this.chestGrid.AllowUserToDeleteRows = false;
+            this.chestGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.chestGrid.Location = new System.Drawing.Point(195, 30);
+            this.chestGrid.MultiSelect = false;
+            this.chestGrid.Name = "chestGrid";
+            this.chestGrid.ReadOnly = true;
+            this.chestGrid.RowHeadersVisible = false;
+            this.chestGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.chestGrid.Size = new System.Drawing.Size(330, 500);
+            this.chestGrid.TabIndex = 64;
+            this.chestGrid.SelectionChanged += new System.EventHandler(this.chestGrid_SelectionChanged);
+            // 
+            // chestGridId
+            // 
+            this.chestGridId.DataPropertyName = "ID";
+            this.chestGridId.HeaderText = "Slot";
+            this.chestGridId.Name = "chestGridId";
+            this.chestGridId.ReadOnly = true;
+            this.chestGridId.Width = 40;
+            // 
+            // chestGridImage
+            // 
+            this.chestGridImage.DataPropertyName = "ITEMIMAGE";
+            this.chestGridImage.HeaderText = "";
+            this.chestGridImage.Name = "chestGridImage";
+            this.chestGridImage.ReadOnly = true;
+            this.chestGridImage.Width = 40;
+            // 
+            // chestGridName
+            // 
+            this.chestGridName.DataPropertyName = "ITEMNAME";
+            this.chestGridName.HeaderText = "Item";
+            this.chestGridName.Name = "chestGridName";
+            this.chestGridName.ReadOnly = true;
+            this.chestGridName.Width = 140;
+            // 
+            // chestGridAmount
+            // 
+            this.chestGridAmount.DataPropertyName = "AMOUNT";
+            this.chestGridAmount.HeaderText = "Amount";
+            this.chestGridAmount.Name = "chestGridAmount";
+            this.chestGridAmount.ReadOnly = true;
+            this.chestGridAmount.Width = 70;
+            // 
+            // chestAmountCaption
+            // 
+            this.chestAmountCaption.AutoSize = true;
+            this.chestAmountCaption.Location = new System.Drawing.Point(545, 33);
+            this.chestAmountCaption.Name = "chestAmountCaption";
+            this.chestAmountCaption.Size = new System.Drawing.Size(49, 13);
+            this.chestAmountCaption.TabIndex = 65;
+            this.chestAmountCaption.Text = "Amount:";
+            // 
+            // chestAmount
+            // 
+            this.chestAmount.Location = new System.Drawing.Point(620, 30);
+            this.chestAmount.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.chestAmount.Name = "chestAmount";
+            this.chestAmount.Size = new System.Drawing.Size(80, 20);
+            this.chestAmount.TabIndex = 66;
+            // 
+            // chestQualityCaption
+            // 
+            this.chestQualityCaption.AutoSize = true;
+            this.chestQualityCaption.Location = new System.Drawing.Point(545, 63);
+            this.chestQualityCaption.Name = "chestQualityCaption";
+            this.chestQualityCaption.Size = new System.Drawing.Size(56, 13);
+            this.chestQualityCaption.TabIndex = 67;
+            this.chestQualityCaption.Text = "Quality:";
+            // 
+            // chestQuality
+            // 
+            this.chestQuality.Location = new System.Drawing.Point(620, 60);
+            this.chestQuality.Maximum = new decimal(new int[] {
+            4,
+            0,
+            0,
+            0});
+            this.chestQuality.Name = "chestQuality";
+            this.chestQuality.Size = new System.Drawing.Size(80, 20);
+            this.chestQuality.TabIndex = 68;
+            // 
+            // chestUpdateButton
+            // 
+            this.chestUpdateButton.Location = new System.Drawing.Point(620, 90);
+            this.chestUpdateButton.Name = "chestUpdateButton";
+            this.chestUpdateButton.Size = new System.Drawing.Size(80, 30);
+            this.chestUpdateButton.TabIndex = 69;
+            this.chestUpdateButton.Text = "Update";
+            this.chestUpdateButton.UseVisualStyleBackColor = true;
+            this.chestUpdateButton.Click += new System.EventHandler(this.chestUpdateButton_Click);
+            // 
+            // chestReplaceCaption
+            // 
+            this.chestReplaceCaption.AutoSize = true;
+            this.chestReplaceCaption.Location = new System.Drawing.Point(545, 150);
+            this.chestReplaceCaption.Name = "chestReplaceCaption";
+            this.chestReplaceCaption.Size = new System.Drawing.Size(91, 13);
+            this.chestReplaceCaption.TabIndex = 70;
+            this.chestReplaceCaption.Text = "Replace with:";
+            // 
+            // chestItemComboBox
+            // 
+            this.chestItemComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.chestItemComboBox.FormattingEnabled = true;
+            this.chestItemComboBox.Location = new System.Drawing.Point(545, 170);
+            this.chestItemComboBox.Name = "chestItemComboBox";
+            this.chestItemComboBox.Size = new System.Drawing.Size(220, 21);
+            this.chestItemComboBox.TabIndex = 71;
+            // 
+            // chestReplaceButton
+            // 
+            this.chestReplaceButton.Location = new System.Drawing.Point(545, 200);
+            this.chestReplaceButton.Name = "chestReplaceButton";
+            this.chestReplaceButton.Size = new System.Drawing.Size(80, 30);
+            this.chestReplaceButton.TabIndex = 72;
+            this.chestReplaceButton.Text = "Replace";
+            this.chestReplaceButton.UseVisualStyleBackColor = true;
+            this.chestReplaceButton.Click += new System.EventHandler(this.chestReplaceButton_Click);
+            // 
             // playerPanel
             // 
             this.playerPanel.Controls.Add(this.characterEditorButton);
@@ -887,6 +1217,17 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // inventoryPanel
             // 
+            this.inventoryPanel.Controls.Add(this.inventoryReplaceButton);
+            this.inventoryPanel.Controls.Add(this.inventoryItemComboBox);
+            this.inventoryPanel.Controls.Add(this.inventoryReplaceCaption);
+            this.inventoryPanel.Controls.Add(this.inventoryUpdateButton);
+            this.inventoryPanel.Controls.Add(this.inventoryToolLevel);
+            this.inventoryPanel.Controls.Add(this.inventoryToolLevelCaption);
+            this.inventoryPanel.Controls.Add(this.inventoryQuality);
+            this.inventoryPanel.Controls.Add(this.inventoryQualityCaption);
+            this.inventoryPanel.Controls.Add(this.inventoryAmount);
+            this.inventoryPanel.Controls.Add(this.inventoryAmountCaption);
+            this.inventoryPanel.Controls.Add(this.inventoryGrid);
             this.inventoryPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.inventoryPanel.Location = new System.Drawing.Point(0, 0);
             this.inventoryPanel.Name = "inventoryPanel";
@@ -895,6 +1236,16 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // chestsPanel
             // 
+            this.chestsPanel.Controls.Add(this.chestReplaceButton);
+            this.chestsPanel.Controls.Add(this.chestItemComboBox);
+            this.chestsPanel.Controls.Add(this.chestReplaceCaption);
+            this.chestsPanel.Controls.Add(this.chestUpdateButton);
+            this.chestsPanel.Controls.Add(this.chestQuality);
+            this.chestsPanel.Controls.Add(this.chestQualityCaption);
+            this.chestsPanel.Controls.Add(this.chestAmount);
+            this.chestsPanel.Controls.Add(this.chestAmountCaption);
+            this.chestsPanel.Controls.Add(this.chestGrid);
+            this.chestsPanel.Controls.Add(this.chestList);
             this.chestsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chestsPanel.Location = new System.Drawing.Point(0, 0);
             this.chestsPanel.Name = "chestsPanel";
@@ -966,6 +1317,13 @@ namespace Stardew_Valley_Save_Editor2
             ((System.ComponentModel.ISupportInitialize)(this.magneticRadiusNumeric)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invincibilityNumeric)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.precisionNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryQuality)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.inventoryToolLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chestGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chestAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chestQuality)).EndInit();
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.ResumeLayout(false);
@@ -1042,5 +1400,34 @@ namespace Stardew_Valley_Save_Editor2
         private System.Windows.Forms.Label professionsCaption;
         private System.Windows.Forms.CheckedListBox professionsList;
         private System.Windows.Forms.Button characterEditorButton;
+        private System.Windows.Forms.DataGridView inventoryGrid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn inventoryGridId;
+        private System.Windows.Forms.DataGridViewImageColumn inventoryGridImage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn inventoryGridName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn inventoryGridAmount;
+        private System.Windows.Forms.Label inventoryAmountCaption;
+        private System.Windows.Forms.NumericUpDown inventoryAmount;
+        private System.Windows.Forms.Label inventoryQualityCaption;
+        private System.Windows.Forms.NumericUpDown inventoryQuality;
+        private System.Windows.Forms.Label inventoryToolLevelCaption;
+        private System.Windows.Forms.NumericUpDown inventoryToolLevel;
+        private System.Windows.Forms.Button inventoryUpdateButton;
+        private System.Windows.Forms.Label inventoryReplaceCaption;
+        private System.Windows.Forms.ComboBox inventoryItemComboBox;
+        private System.Windows.Forms.Button inventoryReplaceButton;
+        private System.Windows.Forms.ListBox chestList;
+        private System.Windows.Forms.DataGridView chestGrid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn chestGridId;
+        private System.Windows.Forms.DataGridViewImageColumn chestGridImage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn chestGridName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn chestGridAmount;
+        private System.Windows.Forms.Label chestAmountCaption;
+        private System.Windows.Forms.NumericUpDown chestAmount;
+        private System.Windows.Forms.Label chestQualityCaption;
+        private System.Windows.Forms.NumericUpDown chestQuality;
+        private System.Windows.Forms.Button chestUpdateButton;
+        private System.Windows.Forms.Label chestReplaceCaption;
+        private System.Windows.Forms.ComboBox chestItemComboBox;
+        private System.Windows.Forms.Button chestReplaceButton;
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using Stardew_Valley_Save_Editor2.ItemParser;
 
 namespace Stardew_Valley_Save_Editor2
 {
@@ -16,9 +18,23 @@ namespace Stardew_Valley_Save_Editor2
         /// </summary>
         public static Font MCLG = new Font("Microsoft Sans Serif", 12F);
 
+        /// <summary>
+        /// The item catalogue is built once, from the bundled tables.
+        /// </summary>
+        static Form1()
+        {
+            ItemStrings.VoidMakeItemList();
+        }
+
         public Form1()
         {
             InitializeComponent();
+            inventoryGrid.AutoGenerateColumns = false;
+            chestGrid.AutoGenerateColumns = false;
+            // Item i of these lists is GameItems[i], the index ReplaceItem and SReplaceItem take.
+            object[] itemNames = ItemStrings.GameItems.Select(item => item.Name).ToArray();
+            inventoryItemComboBox.Items.AddRange(itemNames);
+            chestItemComboBox.Items.AddRange(itemNames);
         }
 
         private void openMenuItem_Click(object sender, EventArgs e)
@@ -39,6 +55,8 @@ namespace Stardew_Valley_Save_Editor2
             SaveInfo = new SaveInfo();
             SaveInfo.LoadSaveFile(path);
             ShowPlayer();
+            LoadInventory();
+            LoadChests();
             saveMenuItem.Enabled = true;
         }
 
@@ -138,6 +156,87 @@ namespace Stardew_Valley_Save_Editor2
             {
                 editor.ShowDialog(this);
             }
+        }
+
+        private void LoadInventory()
+        {
+            InventoryManager.PInventory.Clear();
+            InventoryManager.AddInv();
+            inventoryGrid.DataSource = null;
+            inventoryGrid.DataSource = InventoryManager.PInventory;
+        }
+
+        private void inventoryGrid_SelectionChanged(object sender, EventArgs e)
+        {
+            InventoryManager.PlayerInventory slot = inventoryGrid.CurrentRow?.DataBoundItem as InventoryManager.PlayerInventory;
+            if (slot == null) return;
+            inventoryAmount.Value = slot.Amount;
+            inventoryAmount.Enabled = slot.STACKABLE;
+            inventoryQuality.Value = slot.quality;
+            inventoryQuality.Enabled = slot.qualityENB;
+            inventoryToolLevel.Value = slot.ToolLevel;
+        }
+
+        private void inventoryUpdateButton_Click(object sender, EventArgs e)
+        {
+            InventoryManager.PlayerInventory slot = inventoryGrid.CurrentRow?.DataBoundItem as InventoryManager.PlayerInventory;
+            if (slot == null) return;
+            InventoryManager.UpdateItem(slot.id.ToString(), inventoryAmount.Value, inventoryQuality.Value, inventoryToolLevel.Value);
+            LoadInventory();
+        }
+
+        private void inventoryReplaceButton_Click(object sender, EventArgs e)
+        {
+            InventoryManager.PlayerInventory slot = inventoryGrid.CurrentRow?.DataBoundItem as InventoryManager.PlayerInventory;
+            if (slot == null) return;
+            InventoryManager.ReplaceItem(slot.id.ToString(), inventoryItemComboBox.SelectedIndex);
+            LoadInventory();
+        }
+
+        private void LoadChests()
+        {
+            chestList.Items.Clear();
+            chestList.Items.AddRange(InventoryManager.GetStorages().ToArray());
+            chestGrid.DataSource = null;
+        }
+
+        private void chestList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (chestList.SelectedItem == null) return;
+            ShowChest();
+        }
+
+        private void ShowChest()
+        {
+            InventoryManager.AddStor((string)chestList.SelectedItem);
+            chestGrid.DataSource = null;
+            chestGrid.DataSource = InventoryManager.SInventory;
+        }
+
+        private void chestGrid_SelectionChanged(object sender, EventArgs e)
+        {
+            InventoryManager.StorageInventory slot = chestGrid.CurrentRow?.DataBoundItem as InventoryManager.StorageInventory;
+            if (slot == null) return;
+            chestAmount.Value = slot.Amount;
+            chestAmount.Enabled = slot.STACKABLE;
+            chestQuality.Value = slot.quality;
+            chestQuality.Enabled = slot.qualityENB;
+        }
+
+        private void chestUpdateButton_Click(object sender, EventArgs e)
+        {
+            InventoryManager.StorageInventory slot = chestGrid.CurrentRow?.DataBoundItem as InventoryManager.StorageInventory;
+            if (slot == null) return;
+            InventoryManager.UpdateSItem(slot.id.ToString(), chestAmount.Value, chestQuality.Value);
+            ShowChest();
+        }
+
+        private void chestReplaceButton_Click(object sender, EventArgs e)
+        {
+            InventoryManager.StorageInventory slot = chestGrid.CurrentRow?.DataBoundItem as InventoryManager.StorageInventory;
+            if (slot == null) return;
+            InventoryManager.SReplaceItem(slot.id.ToString(), chestItemComboBox.SelectedIndex);
+            ShowChest();
         }
     }
 }

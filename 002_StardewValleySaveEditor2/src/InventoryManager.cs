@@ -146,8 +146,8 @@ namespace Stardew_Valley_Save_Editor2
         }
 
         /// <summary>
-        /// id is the zero-based slot. XPath positions start at 1, so slot 0 writes Item[1]. Any
-        /// missing element throws, which is caught and reported as false.
+        /// id is the zero-based slot. XPath positions start at 1, so slot 0 writes Item[1]. A
+        /// missing Stack or quality element throws, which is caught and reported as false.
         /// </summary>
         public static bool UpdateItem(string id, decimal Amount, decimal quality,decimal ToolLVL)
         {
@@ -168,7 +168,11 @@ namespace Stardew_Valley_Save_Editor2
                     {
                         playerItem["quality"].InnerText = quality.ToString();
                     }
-                    playerItem["UpgradeLevel"].InnerText = ToolLVL.ToString();
+                    // Only tools carry an upgrade level.
+                    if (playerItem["UpgradeLevel"] != null)
+                    {
+                        playerItem["UpgradeLevel"].InnerText = ToolLVL.ToString();
+                    }
                 }
                 return true;
             }

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace StardewValleySaveEditor2.Tests
 {
@@ -19,6 +21,29 @@ namespace StardewValleySaveEditor2.Tests
             string path = Path.Combine(saves, "Farm_1", "Farm_1");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Farm_1"), path);
             return path;
+        }
+
+        /// <summary>
+        /// Runs the action and closes every message box it opens, counting them, so no test waits
+        /// on a dialog. The timer ticks inside the message box's own loop, on this thread.
+        /// </summary>
+        public static int DismissingMessageBoxes(Action action)
+        {
+            int closed = 0;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        box.Close();
+                        closed++;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return closed;
         }
 
         public static T Field<T>(object owner, string name)
