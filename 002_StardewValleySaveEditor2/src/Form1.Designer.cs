@@ -113,6 +113,17 @@ namespace Stardew_Valley_Save_Editor2
             this.chestReplaceCaption = new System.Windows.Forms.Label();
             this.chestItemComboBox = new System.Windows.Forms.ComboBox();
             this.chestReplaceButton = new System.Windows.Forms.Button();
+            this.knownCookingListCaption = new System.Windows.Forms.Label();
+            this.knownCookingList = new System.Windows.Forms.ListBox();
+            this.availableCookingListCaption = new System.Windows.Forms.Label();
+            this.availableCookingList = new System.Windows.Forms.ListBox();
+            this.knownCraftingListCaption = new System.Windows.Forms.Label();
+            this.knownCraftingList = new System.Windows.Forms.ListBox();
+            this.availableCraftingListCaption = new System.Windows.Forms.Label();
+            this.availableCraftingList = new System.Windows.Forms.ListBox();
+            this.villagerRelationships = new Stardew_Valley_Save_Editor2.Relationship_Editor.Villager_Relationships();
+            this.animalRelationships = new Stardew_Valley_Save_Editor2.Relationship_Editor.Animal_Relationships();
+            this.animalHousesPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.menuStrip.SuspendLayout();
             this.tabControl.SuspendLayout();
             this.playerPage.SuspendLayout();
@@ -1156,6 +1167,96 @@ namespace Stardew_Valley_Save_Editor2
             this.chestReplaceButton.UseVisualStyleBackColor = true;
             this.chestReplaceButton.Click += new System.EventHandler(this.chestReplaceButton_Click);
             // 
+            // knownCookingListCaption
+            // 
+            this.knownCookingListCaption.AutoSize = true;
+            this.knownCookingListCaption.Location = new System.Drawing.Point(30, 30);
+            this.knownCookingListCaption.Name = "knownCookingListCaption";
+            this.knownCookingListCaption.Size = new System.Drawing.Size(147, 13);
+            this.knownCookingListCaption.TabIndex = 73;
+            this.knownCookingListCaption.Text = "Known cooking recipes";
+            // 
+            // knownCookingList
+            // 
+            this.knownCookingList.FormattingEnabled = true;
+            this.knownCookingList.Location = new System.Drawing.Point(30, 50);
+            this.knownCookingList.Name = "knownCookingList";
+            this.knownCookingList.Size = new System.Drawing.Size(170, 480);
+            this.knownCookingList.TabIndex = 74;
+            // 
+            // availableCookingListCaption
+            // 
+            this.availableCookingListCaption.AutoSize = true;
+            this.availableCookingListCaption.Location = new System.Drawing.Point(210, 30);
+            this.availableCookingListCaption.Name = "availableCookingListCaption";
+            this.availableCookingListCaption.Size = new System.Drawing.Size(168, 13);
+            this.availableCookingListCaption.TabIndex = 75;
+            this.availableCookingListCaption.Text = "Cooking recipes to learn";
+            // 
+            // availableCookingList
+            // 
+            this.availableCookingList.FormattingEnabled = true;
+            this.availableCookingList.Location = new System.Drawing.Point(210, 50);
+            this.availableCookingList.Name = "availableCookingList";
+            this.availableCookingList.Size = new System.Drawing.Size(170, 480);
+            this.availableCookingList.TabIndex = 76;
+            // 
+            // knownCraftingListCaption
+            // 
+            this.knownCraftingListCaption.AutoSize = true;
+            this.knownCraftingListCaption.Location = new System.Drawing.Point(390, 30);
+            this.knownCraftingListCaption.Name = "knownCraftingListCaption";
+            this.knownCraftingListCaption.Size = new System.Drawing.Size(154, 13);
+            this.knownCraftingListCaption.TabIndex = 77;
+            this.knownCraftingListCaption.Text = "Known crafting recipes";
+            // 
+            // knownCraftingList
+            // 
+            this.knownCraftingList.FormattingEnabled = true;
+            this.knownCraftingList.Location = new System.Drawing.Point(390, 50);
+            this.knownCraftingList.Name = "knownCraftingList";
+            this.knownCraftingList.Size = new System.Drawing.Size(170, 480);
+            this.knownCraftingList.TabIndex = 78;
+            // 
+            // availableCraftingListCaption
+            // 
+            this.availableCraftingListCaption.AutoSize = true;
+            this.availableCraftingListCaption.Location = new System.Drawing.Point(570, 30);
+            this.availableCraftingListCaption.Name = "availableCraftingListCaption";
+            this.availableCraftingListCaption.Size = new System.Drawing.Size(175, 13);
+            this.availableCraftingListCaption.TabIndex = 79;
+            this.availableCraftingListCaption.Text = "Crafting recipes to learn";
+            // 
+            // availableCraftingList
+            // 
+            this.availableCraftingList.FormattingEnabled = true;
+            this.availableCraftingList.Location = new System.Drawing.Point(570, 50);
+            this.availableCraftingList.Name = "availableCraftingList";
+            this.availableCraftingList.Size = new System.Drawing.Size(170, 480);
+            this.availableCraftingList.TabIndex = 80;
+            // 
+            // villagerRelationships
+            // 
+            this.villagerRelationships.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.villagerRelationships.Name = "villagerRelationships";
+            this.villagerRelationships.TabIndex = 0;
+            // 
+            // animalRelationships
+            // 
+            this.animalRelationships.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.animalRelationships.Name = "animalRelationships";
+            this.animalRelationships.TabIndex = 0;
+            // 
+            // animalHousesPanel
+            // 
+            this.animalHousesPanel.AutoScroll = true;
+            this.animalHousesPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.animalHousesPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.animalHousesPanel.Name = "animalHousesPanel";
+            this.animalHousesPanel.Size = new System.Drawing.Size(766, 170);
+            this.animalHousesPanel.TabIndex = 1;
+            this.animalHousesPanel.WrapContents = false;
+            // 
             // playerPanel
             // 
             this.playerPanel.Controls.Add(this.characterEditorButton);
@@ -1254,6 +1355,14 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // recipesPanel
             // 
+            this.recipesPanel.Controls.Add(this.availableCraftingList);
+            this.recipesPanel.Controls.Add(this.availableCraftingListCaption);
+            this.recipesPanel.Controls.Add(this.knownCraftingList);
+            this.recipesPanel.Controls.Add(this.knownCraftingListCaption);
+            this.recipesPanel.Controls.Add(this.availableCookingList);
+            this.recipesPanel.Controls.Add(this.availableCookingListCaption);
+            this.recipesPanel.Controls.Add(this.knownCookingList);
+            this.recipesPanel.Controls.Add(this.knownCookingListCaption);
             this.recipesPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.recipesPanel.Location = new System.Drawing.Point(0, 0);
             this.recipesPanel.Name = "recipesPanel";
@@ -1262,6 +1371,7 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // villagersPanel
             // 
+            this.villagersPanel.Controls.Add(this.villagerRelationships);
             this.villagersPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.villagersPanel.Location = new System.Drawing.Point(0, 0);
             this.villagersPanel.Name = "villagersPanel";
@@ -1270,6 +1380,8 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // animalsPanel
             // 
+            this.animalsPanel.Controls.Add(this.animalRelationships);
+            this.animalsPanel.Controls.Add(this.animalHousesPanel);
             this.animalsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.animalsPanel.Location = new System.Drawing.Point(0, 0);
             this.animalsPanel.Name = "animalsPanel";
@@ -1429,5 +1541,16 @@ namespace Stardew_Valley_Save_Editor2
         private System.Windows.Forms.Label chestReplaceCaption;
         private System.Windows.Forms.ComboBox chestItemComboBox;
         private System.Windows.Forms.Button chestReplaceButton;
+        private System.Windows.Forms.Label knownCookingListCaption;
+        private System.Windows.Forms.ListBox knownCookingList;
+        private System.Windows.Forms.Label availableCookingListCaption;
+        private System.Windows.Forms.ListBox availableCookingList;
+        private System.Windows.Forms.Label knownCraftingListCaption;
+        private System.Windows.Forms.ListBox knownCraftingList;
+        private System.Windows.Forms.Label availableCraftingListCaption;
+        private System.Windows.Forms.ListBox availableCraftingList;
+        private Stardew_Valley_Save_Editor2.Relationship_Editor.Villager_Relationships villagerRelationships;
+        private Stardew_Valley_Save_Editor2.Relationship_Editor.Animal_Relationships animalRelationships;
+        private System.Windows.Forms.FlowLayoutPanel animalHousesPanel;
     }
 }

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using Stardew_Valley_Save_Editor2.ItemParser;
+using Stardew_Valley_Save_Editor2.Relationship_Editor;
 
 namespace Stardew_Valley_Save_Editor2
 {
@@ -57,6 +60,10 @@ namespace Stardew_Valley_Save_Editor2
             ShowPlayer();
             LoadInventory();
             LoadChests();
+            LoadRecipes();
+            villagerRelationships.Load_FriendShips();
+            animalRelationships.Load_FriendShips();
+            LoadAnimalHouses();
             saveMenuItem.Enabled = true;
         }
 
@@ -237,6 +244,53 @@ namespace Stardew_Valley_Save_Editor2
             if (slot == null) return;
             InventoryManager.SReplaceItem(slot.id.ToString(), chestItemComboBox.SelectedIndex);
             ShowChest();
+        }
+
+        private void LoadRecipes()
+        {
+            RecipeEditor.ClearLists();
+            RecipeEditor.LoadRecipes();
+            ShowList(knownCookingList, RecipeEditor.PCookingRecipes);
+            ShowList(availableCookingList, RecipeEditor.PAvailCookingRecipes);
+            ShowList(knownCraftingList, RecipeEditor.PCraftingRecipes);
+            ShowList(availableCraftingList, RecipeEditor.PAvailCraftingRecipes);
+        }
+
+        private static void ShowList(ListBox list, List<string> names)
+        {
+            list.Items.Clear();
+            list.Items.AddRange(names.ToArray());
+        }
+
+        /// <summary>
+        /// One Animal_House per barn and coop, its boxes tagged with the XPaths they write to.
+        /// </summary>
+        private void LoadAnimalHouses()
+        {
+            animalHousesPanel.Controls.Clear();
+            foreach (XmlNode building in SaveInfo.doc.SelectNodes("//Building[contains(buildingType, 'Barn') or contains(buildingType, 'Coop')]"))
+            {
+                Animal_House house = new Animal_House();
+                house.nametextBox.Tag = InventoryManager.FindXPath(building["nameOfIndoorsWithoutUnique"]);
+                house.typetextBox.Tag = InventoryManager.FindXPath(building["buildingType"]);
+                house.AnimalLimit_Combobox.Tag = InventoryManager.FindXPath(building["maxOccupants"]);
+                house.xloctextbox.Tag = InventoryManager.FindXPath(building["tileX"]);
+                house.yloctextbox.Tag = InventoryManager.FindXPath(building["tileY"]);
+                // The limit goes in first, while the type box is empty and RootNode unset, so the
+                // selection it raises renames nothing and leaves the door and day counters alone;
+                // the other boxes then hold what their nodes hold, so nothing is written.
+                house.AnimalLimit_Combobox.Text = building["maxOccupants"].InnerText;
+                house.typetextBox.Text = building["buildingType"].InnerText;
+                house.nametextBox.Text = building["nameOfIndoorsWithoutUnique"].InnerText;
+                house.xloctextbox.Text = building["tileX"].InnerText;
+                house.yloctextbox.Text = building["tileY"].InnerText;
+                foreach (XmlNode name in building.SelectNodes(".//FarmAnimal/name"))
+                {
+                    house.animals_combobox.Items.Add(name.InnerText);
+                }
+                house.RootNode = building;
+                animalHousesPanel.Controls.Add(house);
+            }
         }
     }
 }
