@@ -19,6 +19,7 @@ namespace Stardew_Valley_Save_Editor2
             this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.backupManagerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openSaveDialog = new System.Windows.Forms.OpenFileDialog();
             this.tabControl = new Stardew_Valley_Save_Editor2.StardewTabControl();
             this.playerPage = new System.Windows.Forms.TabPage();
@@ -178,7 +179,8 @@ namespace Stardew_Valley_Save_Editor2
             // 
             this.fileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.openMenuItem,
-            this.saveMenuItem});
+            this.saveMenuItem,
+            this.backupManagerMenuItem});
             this.fileMenuItem.Name = "fileMenuItem";
             this.fileMenuItem.Size = new System.Drawing.Size(37, 20);
             this.fileMenuItem.Text = "&File";
@@ -197,6 +199,13 @@ namespace Stardew_Valley_Save_Editor2
             this.saveMenuItem.Size = new System.Drawing.Size(180, 22);
             this.saveMenuItem.Text = "&Save";
             this.saveMenuItem.Click += new System.EventHandler(this.saveMenuItem_Click);
+            // 
+            // backupManagerMenuItem
+            // 
+            this.backupManagerMenuItem.Name = "backupManagerMenuItem";
+            this.backupManagerMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.backupManagerMenuItem.Text = "&Backup Manager...";
+            this.backupManagerMenuItem.Click += new System.EventHandler(this.backupManagerMenuItem_Click);
             // 
             // openSaveDialog
             // 
@@ -1447,6 +1456,7 @@ namespace Stardew_Valley_Save_Editor2
         private System.Windows.Forms.ToolStripMenuItem fileMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem backupManagerMenuItem;
         private System.Windows.Forms.OpenFileDialog openSaveDialog;
         private Stardew_Valley_Save_Editor2.StardewTabControl tabControl;
         private System.Windows.Forms.TabPage playerPage;

@@ -157,6 +157,14 @@ namespace Stardew_Valley_Save_Editor2
             }
         }
 
+        private void backupManagerMenuItem_Click(object sender, EventArgs e)
+        {
+            using (BackupManager manager = new BackupManager())
+            {
+                manager.ShowDialog(this);
+            }
+        }
+
         private void characterEditorButton_Click(object sender, EventArgs e)
         {
             using (Character_Editor editor = new Character_Editor())
