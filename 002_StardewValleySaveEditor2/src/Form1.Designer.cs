@@ -1408,6 +1408,7 @@ namespace Stardew_Valley_Save_Editor2
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Stardew Valley Save Editor";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.tabControl.ResumeLayout(false);
             this.playerPage.ResumeLayout(false);
             this.playerPanel.ResumeLayout(false);

@@ -40,6 +40,18 @@ namespace Stardew_Valley_Save_Editor2
             chestItemComboBox.Items.AddRange(itemNames);
         }
 
+        /// <summary>
+        /// Offers the newer version when the update server has one.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (Updater.Updater.CheckVersion(Application.ProductVersion)
+                && MessageBox.Show(this, "A new version is available. Update now?", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Updater.Updater.DownloadUpdate();
+            }
+        }
+
         private void openMenuItem_Click(object sender, EventArgs e)
         {
             openSaveDialog.InitialDirectory = SaveInfo.stardewSavePath;
