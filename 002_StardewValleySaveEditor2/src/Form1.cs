@@ -195,7 +195,7 @@ namespace Stardew_Valley_Save_Editor2
 
         private void inventoryGrid_SelectionChanged(object sender, EventArgs e)
         {
-            InventoryManager.PlayerInventory slot = inventoryGrid.CurrentRow?.DataBoundItem as InventoryManager.PlayerInventory;
+            InventoryManager.PlayerInventory slot = SelectedSlot<InventoryManager.PlayerInventory>(inventoryGrid);
             if (slot == null) return;
             inventoryAmount.Value = slot.Amount;
             inventoryAmount.Enabled = slot.STACKABLE;
@@ -206,7 +206,7 @@ namespace Stardew_Valley_Save_Editor2
 
         private void inventoryUpdateButton_Click(object sender, EventArgs e)
         {
-            InventoryManager.PlayerInventory slot = inventoryGrid.CurrentRow?.DataBoundItem as InventoryManager.PlayerInventory;
+            InventoryManager.PlayerInventory slot = SelectedSlot<InventoryManager.PlayerInventory>(inventoryGrid);
             if (slot == null) return;
             InventoryManager.UpdateItem(slot.id.ToString(), inventoryAmount.Value, inventoryQuality.Value, inventoryToolLevel.Value);
             LoadInventory();
@@ -214,16 +214,23 @@ namespace Stardew_Valley_Save_Editor2
 
         private void inventoryReplaceButton_Click(object sender, EventArgs e)
         {
-            InventoryManager.PlayerInventory slot = inventoryGrid.CurrentRow?.DataBoundItem as InventoryManager.PlayerInventory;
+            InventoryManager.PlayerInventory slot = SelectedSlot<InventoryManager.PlayerInventory>(inventoryGrid);
             if (slot == null) return;
             InventoryManager.ReplaceItem(slot.id.ToString(), inventoryItemComboBox.SelectedIndex);
             LoadInventory();
         }
 
+        /// <summary>
+        /// The slot of the grid's current row, or null when no row is current.
+        /// </summary>
+        private static T SelectedSlot<T>(DataGridView grid) where T : class
+        {
+            return grid.CurrentRow?.DataBoundItem as T;
+        }
+
         private void LoadChests()
         {
-            chestList.Items.Clear();
-            chestList.Items.AddRange(InventoryManager.GetStorages().ToArray());
+            ShowList(chestList, InventoryManager.GetStorages());
             chestGrid.DataSource = null;
         }
 
@@ -242,7 +249,7 @@ namespace Stardew_Valley_Save_Editor2
 
         private void chestGrid_SelectionChanged(object sender, EventArgs e)
         {
-            InventoryManager.StorageInventory slot = chestGrid.CurrentRow?.DataBoundItem as InventoryManager.StorageInventory;
+            InventoryManager.StorageInventory slot = SelectedSlot<InventoryManager.StorageInventory>(chestGrid);
             if (slot == null) return;
             chestAmount.Value = slot.Amount;
             chestAmount.Enabled = slot.STACKABLE;
@@ -252,7 +259,7 @@ namespace Stardew_Valley_Save_Editor2
 
         private void chestUpdateButton_Click(object sender, EventArgs e)
         {
-            InventoryManager.StorageInventory slot = chestGrid.CurrentRow?.DataBoundItem as InventoryManager.StorageInventory;
+            InventoryManager.StorageInventory slot = SelectedSlot<InventoryManager.StorageInventory>(chestGrid);
             if (slot == null) return;
             InventoryManager.UpdateSItem(slot.id.ToString(), chestAmount.Value, chestQuality.Value);
             ShowChest();
@@ -260,7 +267,7 @@ namespace Stardew_Valley_Save_Editor2
 
         private void chestReplaceButton_Click(object sender, EventArgs e)
         {
-            InventoryManager.StorageInventory slot = chestGrid.CurrentRow?.DataBoundItem as InventoryManager.StorageInventory;
+            InventoryManager.StorageInventory slot = SelectedSlot<InventoryManager.StorageInventory>(chestGrid);
             if (slot == null) return;
             InventoryManager.SReplaceItem(slot.id.ToString(), chestItemComboBox.SelectedIndex);
             ShowChest();
