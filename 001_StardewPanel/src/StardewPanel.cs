@@ -29,8 +29,11 @@ namespace StardewPanel
         private TextureBrush bottomBrush = new TextureBrush(Properties.Resources.Bottom);
         private TextureBrush leftBrush = new TextureBrush(Properties.Resources.Left);
         private SolidBrush _backBrush = null;
+        /// <summary>
+        /// Kept by the base control, whose setter repaints and raises BackColorChanged.
+        /// </summary>
         [DefaultValue(typeof(Color), "255; 240; 175; 106")]
-        public override Color BackColor { get; set; } = Color.FromArgb(255, 240, 175, 106);
+        public override Color BackColor { get { return base.BackColor; } set { base.BackColor = value; } }
 
         protected override Padding DefaultPadding { get; } = new Padding(13);
 
@@ -40,6 +43,7 @@ namespace StardewPanel
         {
             InitializeComponent();
             this.DoubleBuffered = true;
+            this.BackColor = Color.FromArgb(255, 240, 175, 106);
         }
 
         protected override void OnPaint(PaintEventArgs pe)
@@ -47,6 +51,7 @@ namespace StardewPanel
             // Rebuilt only when BackColor changed since the last paint.
             if (_backBrush == null || _backBrush.Color != this.BackColor)
             {
+                _backBrush?.Dispose();
                 _backBrush = new SolidBrush(this.BackColor);
             }
             pe.Graphics.FillRectangle(_backBrush, pe.ClipRectangle);
@@ -66,10 +71,11 @@ namespace StardewPanel
             pe.Graphics.FillRectangle(leftBrush, 0, 0, 21, this.Bounds.Height);
 
             // Corners are drawn after the edges so they cover where the strips overlap.
-            pe.Graphics.DrawImage(Properties.Resources.TopLeft, 0, 0);
-            pe.Graphics.DrawImage(Properties.Resources.TopRight, this.Bounds.Width - 21, 0);
-            pe.Graphics.DrawImage(Properties.Resources.BottomRight, this.Bounds.Width - 21, this.Bounds.Height - 21);
-            pe.Graphics.DrawImage(Properties.Resources.BottomLeft, 0, this.Bounds.Height - 21);
+            // Each resource read gives a new bitmap, so each is disposed once drawn.
+            using (Image corner = Properties.Resources.TopLeft) pe.Graphics.DrawImage(corner, 0, 0);
+            using (Image corner = Properties.Resources.TopRight) pe.Graphics.DrawImage(corner, this.Bounds.Width - 21, 0);
+            using (Image corner = Properties.Resources.BottomRight) pe.Graphics.DrawImage(corner, this.Bounds.Width - 21, this.Bounds.Height - 21);
+            using (Image corner = Properties.Resources.BottomLeft) pe.Graphics.DrawImage(corner, 0, this.Bounds.Height - 21);
             // Called last so Paint handlers draw over the frame.
             base.OnPaint(pe);
         }
@@ -79,6 +85,14 @@ namespace StardewPanel
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                topBrush.Dispose();
+                rightBrush.Dispose();
+                bottomBrush.Dispose();
+                leftBrush.Dispose();
+                _backBrush?.Dispose();
             }
             base.Dispose(disposing);
         }
