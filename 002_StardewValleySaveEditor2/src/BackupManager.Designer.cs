@@ -140,6 +140,7 @@ namespace Stardew_Valley_Save_Editor2
             // 
             // RestoreButton
             // 
+            this.RestoreButton.Enabled = false;
             this.RestoreButton.Location = new System.Drawing.Point(164, 138);
             this.RestoreButton.Name = "RestoreButton";
             this.RestoreButton.Size = new System.Drawing.Size(75, 31);

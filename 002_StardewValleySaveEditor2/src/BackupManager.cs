@@ -41,6 +41,8 @@ namespace Stardew_Valley_Save_Editor2
         private void GetSavesList(string SaveFolderName)
         {
             BackupFileList.Items.Clear();
+            // Nothing is selected in the new list, so there is nothing to restore yet.
+            RestoreButton.Enabled = false;
             // Windows treats the doubled separators as single ones. "*bak*" matches any file name
             // containing "bak".
             DirectoryInfo Files = new DirectoryInfo(SaveDirectory + @"\" + @"\" + SaveFolderName + @"\" + @"\");
@@ -84,7 +86,7 @@ namespace Stardew_Valley_Save_Editor2
                 // exactly one selection.
                 if(BackupFileList.SelectedItems.Count == 1)
                 { 
-                    GetSelectSaveInfo(SavesFolderList.Text);
+                    GetSelectSaveInfo(BackupFileList.Text);
 
                     // The backup name must have at least three dot-separated parts, and the third
                     // must be the date stamp. Fewer parts throw IndexOutOfRangeException.
@@ -198,6 +200,7 @@ namespace Stardew_Valley_Save_Editor2
             if (result == DialogResult.Yes)
             {
                 BackupFileList.Items.Clear();
+                RestoreButton.Enabled = false;
                 DirectoryInfo Files = new DirectoryInfo(SaveDirectory + @"\" + @"\" + SelectedDirectory + @"\" + @"\");
                 foreach (var fileName in Files.GetFiles("*bak*"))
                 {
@@ -234,6 +237,7 @@ namespace Stardew_Valley_Save_Editor2
             SavesFolderList.Items.Clear();
             GetSaveFolders();
             BackupFileList.Items.Clear();
+            RestoreButton.Enabled = false;
             YearLabel.Text = "Year: ";
             SeasonLabel.Text = "Season: ";
             DayLabel.Text = "Day: ";

@@ -68,7 +68,7 @@ namespace Stardew_Valley_Save_Editor2
         internal void OpenSave(string path)
         {
             SaveInfo = new SaveInfo();
-            SaveInfo.LoadSaveFile(path);
+            if (!SaveInfo.LoadSaveFile(path)) return;
             ShowPlayer();
             LoadInventory();
             LoadChests();

@@ -224,8 +224,8 @@ namespace Stardew_Valley_Save_Editor2
             int i = 0;
             foreach (XmlNode playerItem in playerItems)
             {
-                // Empty item nodes are skipped here, unlike in AddInv. Ids are therefore numbered
-                // among filled items only.
+                // As in AddInv, empty item nodes keep their place, so an id plus one is the item's
+                // XPath position, which UpdateSItem and SReplaceItem rely on.
                 if (playerItem.InnerText != "")
                 {
                     int count = i;
@@ -279,10 +279,14 @@ namespace Stardew_Valley_Save_Editor2
                     }
                     SInventory.Add(new StorageInventory(count, playerItem["Name"].InnerText, amount, itemImage, stackable, qualityEnabled, quality));
                     Index++;
-                    i++;
                 }
+                else
+                {
+                    SInventory.Add(new StorageInventory(i, "Empty Slot", 0, null, false, false, 0));
+                }
+                i++;
             }
-            // Pads with empty entries up to id 35. Ten items give ids 0 to 9 from the save and 10
+            // Pads with empty entries up to id 35. Ten item nodes give ids 0 to 9 from the save and 10
             // to 35 as "Empty Slot". A chest holding 36 or more gets no padding.
             if (SInventory.Count() < 36)
             {
@@ -491,15 +495,15 @@ namespace Stardew_Valley_Save_Editor2
                 }
             }
 
-            public int QualityEnb
+            public bool QualityEnb
             {
                 get
                 {
-                    return quality;
+                    return qualityENB;
                 }
                 set
                 {
-                    quality = value;
+                    qualityENB = value;
                 }
             }
         }
@@ -599,15 +603,15 @@ namespace Stardew_Valley_Save_Editor2
                 }
             }
 
-            public int QualityEnb
+            public bool QualityEnb
             {
                 get
                 {
-                    return quality;
+                    return qualityENB;
                 }
                 set
                 {
-                    quality = value;
+                    qualityENB = value;
                 }
             }
         }

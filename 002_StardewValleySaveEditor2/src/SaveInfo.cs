@@ -84,7 +84,7 @@ namespace Stardew_Valley_Save_Editor2
         /// </summary>
         public static XmlNamespaceManager nsmgr;
 
-        public void LoadSaveFile(string path)
+        public bool LoadSaveFile(string path)
         {
             try
             {
@@ -112,7 +112,8 @@ namespace Stardew_Valley_Save_Editor2
                             {
                                 // Whole numbers are parsed with the current culture. Text with a
                                 // fraction, such as "1.5", or an empty element throws
-                                // FormatException, which ends the whole load at the catch below.
+                                // FormatException, which ends the whole load at the catch below
+                                // and makes it return false.
                                 money = Convert.ToInt64(playerChildNode.InnerText);
                             }
                             if (playerChildNode.Name == "maxStamina")
@@ -367,13 +368,15 @@ namespace Stardew_Valley_Save_Editor2
                         }
                     }
                 }
+                return true;
             }
             catch (Exception exc)
             {
-                // Any failure, whether a missing file, malformed XML or a bad number, is logged
-                // and swallowed. Fields read before the failure keep their new values, the rest
-                // keep their defaults, and the caller gets no signal.
+                // Any failure, whether a missing file, malformed XML or a bad number, is logged.
+                // Fields read before the failure keep their new values and the rest keep their
+                // defaults, so false tells the caller not to use them.
                 ErrorLogging.GenerateLog(exc, filePath);
+                return false;
             }
         }
 

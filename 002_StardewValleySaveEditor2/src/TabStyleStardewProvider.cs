@@ -38,9 +38,12 @@ namespace Stardew_Valley_Save_Editor2 {
             var borderRect = GetTabRect(index);
 
             // Pages beyond the image list fall back to the shared tab image.
-            var tabBrush = index < TabImages.Images.Count
-                ? new TextureBrush(TabImages.Images[index])
-                : new TextureBrush(Resources.tab);
+            // Both give a fresh bitmap, which the brush copies, so it is disposed straight away.
+            Image tabImage = index < TabImages.Images.Count
+                ? TabImages.Images[index]
+                : Resources.tab;
+            var tabBrush = new TextureBrush(tabImage);
+            tabImage.Dispose();
 
             // The selected tab's image is drawn 8 pixels lower.
             if (_TabControl.SelectedIndex == index)

@@ -24,11 +24,16 @@ namespace StardewValleySaveEditor2.Tests
         {
             string path = CopySave();
             new SaveInfo().BackupFile(path);
+            // The save moves on after the backup; the backup's own day is shown.
+            File.WriteAllText(path, File.ReadAllText(path).Replace("<year>2</year>", "<year>3</year>"));
             BackupManager manager = OpenManager(path);
             var backups = Field<ListBox>(manager, "BackupFileList");
+            var restore = Field<Button>(manager, "RestoreButton");
+            Assert.False(restore.Enabled);
             string backup = (string)Assert.Single(backups.Items.Cast<object>());
             backups.SelectedIndex = 0;
 
+            Assert.True(restore.Enabled);
             Assert.Equal("Year: 2", Field<Label>(manager, "YearLabel").Text);
             Assert.Equal("Season: spring", Field<Label>(manager, "SeasonLabel").Text);
             Assert.Equal("Day: 5", Field<Label>(manager, "DayLabel").Text);
@@ -37,6 +42,11 @@ namespace StardewValleySaveEditor2.Tests
             Assert.InRange((DateTime.Now - DateTime.Parse(readable)).TotalMinutes, 0, 1);
             Assert.Equal(new DateTime(2017, 1, 30, 7, 14, 49).ToString(), manager.ReadableDateSave("30-01-2017_07-14-49"));
             Assert.Throws<FormatException>(() => manager.ReadableDateSave("2017-01-30"));
+
+            // Deleted, the backup can no longer be restored.
+            Call(manager, "button2_Click", manager, EventArgs.Empty);
+            Assert.Empty(backups.Items);
+            Assert.False(restore.Enabled);
         }
 
         [Fact]

@@ -99,6 +99,9 @@ namespace StardewValleySaveEditor2.Tests
                 new[] { (string)rod.Element("Name"), (string)rod.Element("UpgradeLevel"), (string)rod.Element("name"), (string)rod.Element("numAttachmentSlots"), (string)rod.Element("initialParentTileIndex") });
             Assert.Equal(2, rod.Element("attachments").Elements("Object").Count());
             Assert.Null(Template("Copper Hoe").Element("name"));
+            // Only a tier word is cut from a tool's name.
+            Assert.Equal(new[] { "Watering Can", "Watering Can", "Pan" },
+                new[] { "Watering Can", "Steel Watering Can", "Copper Pan" }.Select(name => (string)Template(name).Element("Name")));
 
             // Explicit sizes: index 40 on the 512-pixel sheet starts at 640 % 512 = 128, one row down.
             XElement rug = Template("Small Rug");
@@ -152,6 +155,24 @@ namespace StardewValleySaveEditor2.Tests
             // An unknown name keeps the chest chosen before.
             InventoryManager.AddStor("Chest 9");
             Assert.EndsWith("/Object[1]", InventoryManager.ChestXpath);
+        }
+
+        [Fact]
+        public void ChestSlotIdsAreXPathPositionsEmptyNodesIncluded()
+        {
+            Open(CopySave());
+            InventoryManager.GetStorages();
+            XmlNode items = Form1.SaveInfo.doc.SelectSingleNode(InventoryManager.StorageDictionary["Chest 1"] + "/items");
+            items.PrependChild(Form1.SaveInfo.doc.CreateElement("Item"));
+            InventoryManager.AddStor("Chest 1");
+            Assert.Equal(new[] { "Empty Slot", "Stone" }, InventoryManager.SInventory.Take(2).Select(slot => slot.ItemName));
+            Assert.Equal(Enumerable.Range(0, 36), InventoryManager.SInventory.Select(slot => slot.ID));
+
+            InventoryManager.UpdateSItem("1", 9, 0);
+            Assert.True(InventoryManager.SReplaceItem("2", Catalogue("Straw Hat")));
+            XmlNodeList filled = Form1.SaveInfo.doc.SelectNodes(InventoryManager.ChestXpath + "/items/Item");
+            Assert.Equal(new[] { "", "Stone", "Straw Hat" }, filled.Cast<XmlNode>().Select(n => n["Name"]?.InnerText ?? ""));
+            Assert.Equal("9", filled[1]["Stack"].InnerText);
         }
 
         [Fact]

@@ -50,6 +50,12 @@ namespace StardewValleySaveEditor2.Tests
             Bar(1).Set_Value(17);
             Assert.Equal("2125", Text("/SaveGame/player/friendships/item[1]/value/ArrayOfInt/int[1]"));
             Assert.Equal("0", Text("/SaveGame/player/friendships/item[1]/value/ArrayOfInt/int[2]"));
+
+            // Loaded again, the old rows are released.
+            Control old = rows[1];
+            Field<Villager_Relationships>(form, "villagerRelationships").Load_FriendShips();
+            Assert.True(old.IsDisposed);
+            Assert.Equal(3, rows.Count);
         }
 
         [Fact]
@@ -71,6 +77,10 @@ namespace StardewValleySaveEditor2.Tests
             Assert.Equal("Blue Chicken", Text(henny + "/type"));
             Assert.Equal("176 174 174 250 cluck", string.Join(" ", new[] { "defaultProduceIndex", "deluxeProduceIndex", "currentProduce", "happiness", "sound" }.Select(n => Text(henny + "/" + n))));
             Assert.Equal("Dog", Form1.SaveInfo.doc.SelectSingleNode("//NPC[name='Tom']").Attributes[0].Value);
+
+            // Loaded again, the old rows are released.
+            Field<Animal_Relationships>(form, "animalRelationships").Load_FriendShips();
+            Assert.True(rows[3].IsDisposed);
         }
 
         [Fact]

@@ -19,6 +19,8 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
             {
                 components.Dispose();
             }
+            // Each sprite is a bitmap of its own from the resource manager.
+            if (disposing) animalimage.Image?.Dispose();
             base.Dispose(disposing);
         }
 

@@ -329,7 +329,8 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
                     break;
             }
             // Set before the XML rewrite, so the sprite uses the new type with the age box and
-            // animalmatureage as they stand.
+            // animalmatureage as they stand; farm animals pick it again below with the new type's
+            // maturity age.
             setimage = animaltype.Replace(" ", "");
 
             // imagepath must select an existing node of the loaded save.
@@ -529,6 +530,11 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
                     current.SelectSingleNode("type").InnerText = "Dinosaur";
                     current.SelectSingleNode("toolUsedForHarvest").InnerText = "null";
                     break;
+            }
+            if (current.SelectSingleNode("ageWhenMature") != null)
+            {
+                animalmatureage = Convert.ToInt32(current.SelectSingleNode("ageWhenMature").InnerText);
+                setimage = animaltype.Replace(" ", "");
             }
             return;
         }

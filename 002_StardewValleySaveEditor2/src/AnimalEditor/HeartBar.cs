@@ -111,7 +111,7 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
             if (Readonly) return;
 
             Value = val;
-            ValueChanged?.Invoke(this, val);
+            ValueChanged?.Invoke(this, Value);
 
             Invalidate();
         }

@@ -45,7 +45,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 // The digits directly before the first colon become the index. \d admits no sign,
                 // so A is never negative.
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Convert.ToInt32(Match);
+                int A = Match == "" ? 0 : Convert.ToInt32(Match);
                 if (A == 0 & Match == "")
                 {
                     continue;
@@ -110,7 +110,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             foreach (string B in Strings.Split(Environment.NewLine.ToCharArray())){
                 string[] Line = B.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Convert.ToInt32(Match);
+                int A = Match == "" ? 0 : Convert.ToInt32(Match);
                 if (A == 0 & Match == ""){
                     continue;
                 }
@@ -135,7 +135,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 string typeweapon = "MeleeWeapon";
                 string[] Line = W.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Convert.ToInt32(Match);
+                int A = Match == "" ? 0 : Convert.ToInt32(Match);
                 if (A == 0 & Match == ""){
                     continue;
                 }
@@ -173,7 +173,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             {
                 string[] Line = F.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Convert.ToInt32(Match);
+                int A = Match == "" ? 0 : Convert.ToInt32(Match);
                 if (A == 0 & Match == ""){
                     continue;
                 }
@@ -200,7 +200,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 string T = S.Replace("#!String", "");
                 string[] Line = T.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Convert.ToInt32(Match);
+                int A = Match == "" ? 0 : Convert.ToInt32(Match);
                 if (A == 0 & Match == "")
                 {
                     continue;
@@ -249,7 +249,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             foreach (string S in Strings.Split(Environment.NewLine.ToCharArray())){
                 string[] Line = S.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Convert.ToInt32(Match);
+                int A = Match == "" ? 0 : Convert.ToInt32(Match);
                 if (A == 0 & Match == ""){
                     continue;
                 }
@@ -449,10 +449,10 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 // Tools drop the lowercase name element, and only fishing rods add one back below.
                 XML.Element("SaveGame").Element("Item").Element("name").Remove();
                 Tools item = (Tools)GameItems[Index];
-                // Names containing a space keep only the text after the first space, so the tier
-                // prefix is dropped. "Copper Hoe" becomes "Hoe" and "Steel Watering Can" becomes
-                // "Watering Can". UpgradeLevel carries the tier instead.
-                if (Regex.IsMatch(XML.Element("SaveGame").Element("Item").Element("Name").Value, @".* "))
+                // Names starting with a tier word keep only the text after the first space, so the
+                // tier prefix is dropped. "Copper Hoe" becomes "Hoe" and "Steel Watering Can" becomes
+                // "Watering Can", while "Watering Can" stays whole. UpgradeLevel carries the tier instead.
+                if (Regex.IsMatch(XML.Element("SaveGame").Element("Item").Element("Name").Value, @"^(Copper|Steel|Gold|Iridium) "))
                 {
                     string replacement = Regex.Match(XML.Element("SaveGame").Element("Item").Element("Name").Value, " .*").Value.Remove(0, 1);
                     XML.Element("SaveGame").Element("Item").Element("Name").Value = replacement;

@@ -22,6 +22,8 @@ namespace Stardew_Valley_Save_Editor2.Relationship_Editor
             if (Form1.SaveInfo.doc != null)
             {
                 XmlDocument doc = Form1.SaveInfo.doc;
+                // Disposing the old rows frees their window handles and pictures.
+                for (int i = animals.Controls.Count - 1; i >= 0; i--) animals.Controls[i].Dispose();
                 animals.Controls.Clear();
                 add_master_animal_control();
                 foreach (XmlNode xnode in doc.GetElementsByTagName("NPC"))

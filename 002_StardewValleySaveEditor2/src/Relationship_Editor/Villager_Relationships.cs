@@ -29,6 +29,13 @@ namespace Stardew_Valley_Save_Editor2.Relationship_Editor
             if (Form1.SaveInfo.doc != null)
             {
                 XmlDocument doc = Form1.SaveInfo.doc;
+                // Disposing the old rows frees their window handles; each portrait (pic, the third
+                // control of a row) is a bitmap of its own.
+                for (int i = villagers.Controls.Count - 1; i >= 0; i--)
+                {
+                    ((PictureBox)villagers.Controls[i].Controls[2]).Image?.Dispose();
+                    villagers.Controls[i].Dispose();
+                }
                 villagers.Controls.Clear();
                 add_master_friend_control();
                 foreach(XmlNode xnode in doc.SelectNodes("SaveGame/player/friendships/item"))
