@@ -1,14 +1,17 @@
-// Stand-in for the editor's update server, http://updates.example/. It listens on 127.0.0.1 only and
-// answers the proxy-style requests ("GET http://updates.example/Update.xml HTTP/1.1") that Mono sends
-// when http_proxy points at it, so the address in Updater.cs stays as it is. Update.xml carries the
-// version given on the command line and the SHA-256 of the file served as Updater.exe: by default the
-// StandIn program beside this one.
+// Stand-in for the editor's update server, https://updates.example/. It listens on 127.0.0.1 only and
+// answers as the proxy that Mono uses when https_proxy points at it, so the address in Updater.cs stays
+// as it is: a CONNECT to updates.example is answered by this server itself, over TLS with the
+// self-signed certificate updates.example.pfx beside it, which the client has to trust. Update.xml
+// carries the version given on the command line and the SHA-256 of the file served as Updater.exe: by
+// default the StandIn program beside this one.
 // Usage: UpdateServer.exe PORT VERSION [FILE]
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 
@@ -16,6 +19,11 @@ namespace UpdateServer
 {
     public static class Program
     {
+        /// <summary>
+        /// The certificate the server shows for updates.example.
+        /// </summary>
+        public static readonly X509Certificate2 Certificate = new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "updates.example.pfx"), "");
+
         static void Main(string[] args)
         {
             string file = args.Length > 2 ? args[2] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandIn.exe");
@@ -57,13 +65,17 @@ namespace UpdateServer
         private static void Answer(TcpClient client, byte[] info, byte[] updater)
         {
             using (client)
-            using (NetworkStream stream = client.GetStream())
             {
-                StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                string[] request = (reader.ReadLine() ?? "").Split(' ');
-                while (!string.IsNullOrEmpty(reader.ReadLine()))
+                Stream stream = client.GetStream();
+                string[] request = ReadRequest(stream);
+                if (request[0] == "CONNECT")
                 {
-                    // Headers are not needed.
+                    byte[] established = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                    stream.Write(established, 0, established.Length);
+                    SslStream tls = new SslStream(stream);
+                    tls.AuthenticateAsServer(Certificate);
+                    stream = tls;
+                    request = ReadRequest(stream);
                 }
                 string path = request.Length > 1 ? new Uri(new Uri("http://updates.example/"), request[1]).AbsolutePath : "";
                 byte[] body = path == "/Update.xml" ? info : path == "/Updater.exe" ? updater : new byte[0];
@@ -71,7 +83,29 @@ namespace UpdateServer
                 byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
                 stream.Write(head, 0, head.Length);
                 stream.Write(body, 0, body.Length);
+                stream.Flush();
             }
+        }
+
+        /// <summary>
+        /// Reads the request line and skips the headers, one byte at a time so that nothing after
+        /// them is taken from the stream.
+        /// </summary>
+        private static string[] ReadRequest(Stream stream)
+        {
+            string line = null, request = null;
+            while (line != "")
+            {
+                StringBuilder text = new StringBuilder();
+                int b;
+                while ((b = stream.ReadByte()) >= 0 && b != '\n')
+                {
+                    if (b != '\r') text.Append((char)b);
+                }
+                line = b < 0 ? "" : text.ToString();
+                if (request == null) request = line;
+            }
+            return request.Split(' ');
         }
     }
 }

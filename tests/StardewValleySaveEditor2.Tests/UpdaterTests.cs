@@ -11,19 +11,23 @@ namespace StardewValleySaveEditor2.Tests
     {
         /// <summary>
         /// Asks the stand-in server offering the version, through the proxy setting the program
-        /// honours, as http_proxy does under Mono.
+        /// honours, as https_proxy does under Mono. Trusted, its certificate is the one accepted;
+        /// else none is.
         /// </summary>
-        private static bool CheckAgainst(string offered, string file, string current)
+        private static bool CheckAgainst(string offered, string file, string current, bool trusted = true)
         {
             TcpListener server = UpdateServer.Program.Start(0, offered, file);
             IWebProxy proxy = WebRequest.DefaultWebProxy;
             try
             {
                 WebRequest.DefaultWebProxy = new WebProxy("http://" + server.LocalEndpoint);
+                ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                    trusted && certificate.GetCertHashString() == UpdateServer.Program.Certificate.GetCertHashString();
                 return Updater.CheckVersion(current);
             }
             finally
             {
+                ServicePointManager.ServerCertificateValidationCallback = null;
                 WebRequest.DefaultWebProxy = proxy;
                 server.Stop();
             }
@@ -36,6 +40,8 @@ namespace StardewValleySaveEditor2.Tests
             File.WriteAllText(file, "updater");
             Assert.True(CheckAgainst("1.0.1", file, "1.0.0"));
             Assert.False(CheckAgainst("1.0.0", file, "1.0.0"));
+            // A server that can't show the trusted certificate offers nothing.
+            Assert.False(CheckAgainst("1.0.1", file, "1.0.0", trusted: false));
         }
 
         [Fact]

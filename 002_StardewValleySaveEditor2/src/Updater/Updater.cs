@@ -39,7 +39,7 @@ namespace Stardew_Valley_Save_Editor2.Updater
             try
             {
                 XmlDocument UpodateDoc = new XmlDocument();
-                UpodateDoc.Load("http://updates.example/Update.xml");
+                UpodateDoc.Load("https://updates.example/Update.xml");
                 string SVersion = UpodateDoc.SelectSingleNode("/info/Version").InnerText;
                 SHAcheck = UpodateDoc.SelectSingleNode("/info/sha").InnerText;
                 Version CVersion = new Version(Version);
@@ -75,7 +75,7 @@ namespace Stardew_Valley_Save_Editor2.Updater
         {
             using (WebClient wc = new WebClient())
             {
-                wc.DownloadFile("http://updates.example/Updater.exe", "Updater.exe");
+                wc.DownloadFile("https://updates.example/Updater.exe", "Updater.exe");
             }
             if (checkSHA("Updater.exe"))
             {
