@@ -28,6 +28,8 @@ namespace Stardew_Valley_Save_Editor2
 
         private void GetSaveFolders()
         {
+            // Before the game has saved once there is no folder, and so nothing to list.
+            if (!Directory.Exists(SaveDirectory)) return;
             string[] files = Directory.GetDirectories(SaveDirectory);
             foreach (var i in files)
             {

@@ -69,6 +69,10 @@ namespace StardewValleySaveEditor2.Tests
             Assert.Equal(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Farm_1")), File.ReadAllText(path));
             Assert.Single(Directory.GetFiles(folder, "Farm_1.bak.*"));
             Assert.Equal(new object[] { "Farm_1" }, Field<ListBox>(manager, "SavesFolderList").Items.Cast<object>());
+
+            // With no saves folder at all, the manager opens empty.
+            Form1.SaveInfo = new SaveInfo { stardewSavePath = Path.Combine(folder, "missing") };
+            Assert.Empty(Field<ListBox>(new BackupManager(), "SavesFolderList").Items);
         }
     }
 }
