@@ -294,6 +294,8 @@ namespace Stardew_Valley_Save_Editor2
         /// </summary>
         private void LoadAnimalHouses()
         {
+            // As with the animal and villager rows, the old houses are disposed, not only removed.
+            for (int i = animalHousesPanel.Controls.Count - 1; i >= 0; i--) animalHousesPanel.Controls[i].Dispose();
             animalHousesPanel.Controls.Clear();
             foreach (XmlNode building in SaveInfo.doc.SelectNodes("//Building[contains(buildingType, 'Barn') or contains(buildingType, 'Coop')]"))
             {

@@ -98,6 +98,10 @@ namespace StardewValleySaveEditor2.Tests
                 .Select(n => Text("//Building[" + building + "]/" + n)));
             Assert.Equal("Deluxe Barn Deluxe Barn 12 4 3 0 0", Fields(1));
             Assert.Equal("Big Coop Big Coop 8 2 3 0 0", Fields(2));
+
+            // Opened again, the old houses are released.
+            form.OpenSave(Form1.SaveInfo.filePath);
+            Assert.True(houses[0].IsDisposed);
         }
 
         [Fact]
