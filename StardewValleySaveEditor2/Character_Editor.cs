@@ -90,10 +90,7 @@ namespace Stardew_Valley_Save_Editor2 {
 			ShirtLabel.Text = ShirtClass.ReturnIdOn();
 			
 		}
-		/// <summary>
-		/// HairRight's Click handler; it steps forward.
-		/// </summary>
-		void leftHair_Click(object sender, EventArgs e)
+		void HairRight_Click(object sender, EventArgs e)
 		{
 			HairPic.Image = HairClass.MoveRight();
 			HairLabel.Text = HairClass.ReturnIdOn();
@@ -327,7 +324,7 @@ namespace Stardew_Valley_Save_Editor2 {
 			this.HairRight.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.HairRight.TabIndex = 2;
 			this.HairRight.TabStop = false;
-			this.HairRight.Click += new System.EventHandler(this.leftHair_Click);
+			this.HairRight.Click += new System.EventHandler(this.HairRight_Click);
 			// 
 			// HairPic
 			// 

@@ -53,8 +53,8 @@ namespace StardewValleySaveEditor2.Tests
             // Left over from another save: the editor starts every cursor from this one.
             SkinClass.TempSkinID = 0;
             var editor = new Character_Editor();
-            Call(editor, "leftHair_Click", editor, EventArgs.Empty);
-            Call(editor, "leftHair_Click", editor, EventArgs.Empty);
+            Call(editor, "HairRight_Click", editor, EventArgs.Empty);
+            Call(editor, "HairRight_Click", editor, EventArgs.Empty);
             Call(editor, "button1_Click", editor, EventArgs.Empty);
             Assert.Equal(5, Form1.SaveInfo.hairType);
             Assert.Equal(7, Form1.SaveInfo.skinType);
