@@ -43,10 +43,10 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 string T = S.Replace("#!String", "");
                 string[] Line = T.Split('/');
                 // The digits directly before the first colon become the index. \d admits no sign,
-                // so A is never negative.
+                // so the index is never negative.
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Match == "" ? 0 : Convert.ToInt32(Match);
-                if (A == 0 & Match == "")
+                int spriteIndex = Match == "" ? 0 : Convert.ToInt32(Match);
+                if (spriteIndex == 0 & Match == "")
                 {
                     continue;
                 }
@@ -55,52 +55,50 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 // throw.
                 string Name = Regex.Match(Line[0], @"(?:\"").*").Value.Remove(0, 1);
                 string Price = Line[1];
-                string TypeObj = Line[3];
-                string catagory = "";
-                string TypeOwn = "";
+                string category = Line[3];
+                string description = "";
+                string typeObject = "";
                 string editible = Line[2];
                 // A type field starting with "Ring" loses its last two characters before it is
                 // split and compared below.
-                if (TypeObj.StartsWith("Ring"))
+                if (category.StartsWith("Ring"))
                 {
-                    TypeObj = TypeObj.Remove(TypeObj.Length - 2);
+                    category = category.Remove(category.Length - 2);
                 }
-                if (TypeObj.Split().Count() > 1)
+                if (category.Split().Count() > 1)
                 {
-                    TypeOwn = TypeObj.Split()[0];
-                    TypeObj = TypeObj.Split()[1];
+                    typeObject = category.Split()[0];
+                    category = category.Split()[1];
                 }
                 // A type of exactly "Ring" means a different field layout: Line[1] is the
                 // description and Line[2] the price, and the category is forced to "-96".
-                if (TypeObj == "Ring")
+                if (category == "Ring")
                 {
-                    TypeObj = "-96";
-                    TypeOwn = "Ring";
-                    catagory = Line[1].Replace("\"", "");
+                    category = "-96";
+                    typeObject = "Ring";
+                    description = Line[1].Replace("\"", "");
                     Price = Line[2].Replace("\"", "");
                 }
                 else
                 {
-                    catagory = Line[4].Replace("\"", "");
+                    description = Line[4].Replace("\"", "");
                 }
                 // A type part with no leading minus gets " 0" appended, so the whole word becomes
                 // the type and the category is "0". For example, "Basic" becomes type "Basic" with
                 // category "0", which CheckStackable treats as stackable.
-                if (!Regex.IsMatch(TypeObj, @"^-\d*"))
+                if (!Regex.IsMatch(category, @"^-\d*"))
                 {
-                    TypeObj = TypeObj + " 0";
-                    TypeOwn = TypeObj.Split()[0];
-                    TypeObj = TypeObj.Split()[1];
+                    category = category + " 0";
+                    typeObject = category.Split()[0];
+                    category = category.Split()[1];
                 }
                 // Ring entries also go into RingsList as a separate instance typed "Ring". The
                 // GameItems entry below is typed "Object" like every other entry here.
-                if (TypeOwn == "Ring")
+                if (typeObject == "Ring")
                 {
-                    RingsList.Add(new Item("Ring", A, Name, Price, TypeObj, catagory, TypeOwn, "false", editible, false));
+                    RingsList.Add(new Item("Ring", spriteIndex, Name, Price, category, description, typeObject, "false", editible, false));
                 }
-                // The local names are shifted against the parameters: TypeObj supplies the numeric
-                // category, catagory supplies the description, and TypeOwn supplies the type word.
-                GameItems.Add(new Item("Object", A, Name, Price, TypeObj, catagory, TypeOwn, "false", editible, false));
+                GameItems.Add(new Item("Object", spriteIndex, Name, Price, category, description, typeObject, "false", editible, false));
                 #endregion
             }
             #region Boots
@@ -110,21 +108,20 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             foreach (string B in Strings.Split(Environment.NewLine.ToCharArray())){
                 string[] Line = B.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Match == "" ? 0 : Convert.ToInt32(Match);
-                if (A == 0 & Match == ""){
+                int spriteIndex = Match == "" ? 0 : Convert.ToInt32(Match);
+                if (spriteIndex == 0 & Match == ""){
                     continue;
                 }
                 string Name = Regex.Match(Line[0], @"(?:\"").*").Value.Remove(0, 1);
                 string Price = Line[2];
-                string otherPrice = Line[1];
+                string description = Line[1];
                 string Defense = Line[3];
                 string Immunity = Line[4];
                 string indexcolor = Line[5].Replace("\"", "").Replace("#!String", "");
-                // Line[1] is passed as the description and Line[2] as the price. GameItems and
-                // BootsList each get their own instance with the same values, so editing one
-                // leaves the other unchanged.
-                GameItems.Add(new Boots("Boots", A, Name, Price, "-97", otherPrice, "", Defense, Immunity, indexcolor));
-                BootsList.Add(new Boots("Boots", A, Name, Price, "-97", otherPrice, "", Defense, Immunity, indexcolor));
+                // GameItems and BootsList each get their own instance with the same values, so
+                // editing one leaves the other unchanged.
+                GameItems.Add(new Boots("Boots", spriteIndex, Name, Price, "-97", description, "", Defense, Immunity, indexcolor));
+                BootsList.Add(new Boots("Boots", spriteIndex, Name, Price, "-97", description, "", Defense, Immunity, indexcolor));
             }
             #endregion
             #region Weapon
@@ -135,34 +132,31 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 string typeweapon = "MeleeWeapon";
                 string[] Line = W.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Match == "" ? 0 : Convert.ToInt32(Match);
-                if (A == 0 & Match == ""){
+                int spriteIndex = Match == "" ? 0 : Convert.ToInt32(Match);
+                if (spriteIndex == 0 & Match == ""){
                     continue;
                 }
                 string name = Regex.Match(Line[0], @"(?:\"").*").Value.Remove(0, 1);
                 string description = Line[1];
-                string typeObject = Line[8];
+                string weaponType = Line[8];
                 // Any name containing "Slingshot" gets Type "Slingshot", which GetXML's weapon
                 // branch also matches.
                 if (name.Contains("Slingshot"))
                 {
                     typeweapon = "Slingshot";
                 }
-                string weaponType = Line[2];
-                string minDamage = Line[3];
+                string minDamage = Line[2];
+                string maxDamage = Line[3];
                 // Invariant culture makes a decimal point parse the same under any system locale.
                 float knockback = (float)Convert.ToDouble(Line[4], CultureInfo.InvariantCulture);
                 string speed = Line[5];
                 string addedPrecision = Line[6];
                 string addedDefense = Line[7];
-                string stackable = Line[11];
+                string addedAreaOfEffect = Line[11];
                 float critChance = (float)Convert.ToDouble(Line[12], CultureInfo.InvariantCulture);
                 float critMultiplier = (float)Convert.ToDouble(Line[13].Replace("\"", "").Replace("#!String", ""), CultureInfo.InvariantCulture);
-                // Arguments bind by position, not by the local names: Line[8] fills the
-                // weapon-type parameter, Line[2] and Line[3] become min and max damage, and
-                // Line[11] becomes added area of effect. Category "-98" makes the weapon
-                // non-stackable.
-                GameItems.Add(new Weapon(typeweapon, A, name, "-98", description, "", typeObject, weaponType, minDamage, knockback, speed, addedPrecision, addedDefense, stackable, critChance, critMultiplier));
+                // Category "-98" makes the weapon non-stackable.
+                GameItems.Add(new Weapon(typeweapon, spriteIndex, name, "-98", description, "", weaponType, minDamage, maxDamage, knockback, speed, addedPrecision, addedDefense, addedAreaOfEffect, critChance, critMultiplier));
             }
             #endregion
             #region Furniture
@@ -173,22 +167,18 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             {
                 string[] Line = F.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Match == "" ? 0 : Convert.ToInt32(Match);
-                if (A == 0 & Match == ""){
+                int spriteIndex = Match == "" ? 0 : Convert.ToInt32(Match);
+                if (spriteIndex == 0 & Match == ""){
                     continue;
                 }
                 string Name = Regex.Match(Line[0], @"(?:\"").*").Value.Remove(0, 1);
-                string Description = Line[5].Replace("\" #!String", "");
-                string type = Name;
-                string otherPrice = Line[1];
-                string TypeObj = Line[2];
-                string defaultSrc = Line[3];
-                string DefaultBound = Line[4];
-                // Arguments bind by position. Description (Line[5]) is the price. Name is passed
-                // as the description, which the constructor then replaces. Line[1] is the
-                // furniture kind word, Line[2] the source size, Line[3] the bounding size and
-                // Line[4] the rotation count.
-                GameItems.Add(new Furniture("Furniture", A, Name, Description, "-24", type, otherPrice, TypeObj, defaultSrc, DefaultBound));
+                string Price = Line[5].Replace("\" #!String", "");
+                string typeObject = Line[1];
+                string defaultSrc = Line[2];
+                string DefaultBound = Line[3];
+                string rotations = Line[4];
+                // Name is passed as the description, which the constructor then replaces.
+                GameItems.Add(new Furniture("Furniture", spriteIndex, Name, Price, "-24", Name, typeObject, defaultSrc, DefaultBound, rotations));
             }
             #endregion
             #region BigCraftables
@@ -200,19 +190,19 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 string T = S.Replace("#!String", "");
                 string[] Line = T.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Match == "" ? 0 : Convert.ToInt32(Match);
-                if (A == 0 & Match == "")
+                int spriteIndex = Match == "" ? 0 : Convert.ToInt32(Match);
+                if (spriteIndex == 0 & Match == "")
                 {
                     continue;
                 }
                 string Name = Regex.Match(Line[0], @"(?:\"").*").Value.Remove(0, 1);
                 string price = Line[1];
-                string otherPrice = Line[3];
-                string TypeObj = "";
-                string catagory = "";
-                string TypeOwn = Line[2];
-                string setOutdoors = Line[6];
-                string setIndoors = Line[5];
+                string category = Line[3];
+                string description = "";
+                string typeObject = "";
+                string editible = Line[2];
+                string setIndoors = Line[6];
+                string setOutdoors = Line[5];
                 string lamp = "false";
                 // An entry with exactly nine slash-separated fields is flagged as a lamp.
                 if (Line.Length == 9)
@@ -221,25 +211,21 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 }
                 // Same split as for objects: a field like "Crafting -9" gives type word "Crafting"
                 // and category "-9".
-                if (otherPrice.Split().Count() > 1)
+                if (category.Split().Count() > 1)
                 {
-                    catagory = otherPrice.Split()[0];
-                    otherPrice = otherPrice.Split()[1];
+                    typeObject = category.Split()[0];
+                    category = category.Split()[1];
                 }
-                TypeObj = Line[4].Replace("\"", "");
+                description = Line[4].Replace("\"", "");
                 // As for objects, a value without a leading minus becomes the type word with
                 // category "0".
-                if (!Regex.IsMatch(otherPrice, @"^-\d*"))
+                if (!Regex.IsMatch(category, @"^-\d*"))
                 {
-                    otherPrice = otherPrice + " 0";
-                    catagory = otherPrice.Split()[0];
-                    otherPrice = otherPrice.Split()[1];
+                    category = category + " 0";
+                    typeObject = category.Split()[0];
+                    category = category.Split()[1];
                 }
-                // Arguments bind by position. The numeric part of Line[3] is the category, Line[4]
-                // the description, the word part of Line[3] the type, and Line[2] the edibility.
-                // Line[6] is stored in SetInsdie and Line[5] in SetOutside, so GetXML writes
-                // Line[5] as setOutdoors and Line[6] as setIndoors.
-                GameItems.Add(new BigCraftable("Object", A, Name, price, otherPrice, TypeObj, catagory, "false", TypeOwn, setOutdoors, setIndoors, lamp));
+                GameItems.Add(new BigCraftable("Object", spriteIndex, Name, price, category, description, typeObject, "false", editible, setIndoors, setOutdoors, lamp));
             } 
             #endregion
             #region hats
@@ -249,20 +235,19 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             foreach (string S in Strings.Split(Environment.NewLine.ToCharArray())){
                 string[] Line = S.Split('/');
                 string Match = Regex.Match(Line[0], @"\d*:").Value.Replace(":", "");
-                int A = Match == "" ? 0 : Convert.ToInt32(Match);
-                if (A == 0 & Match == ""){
+                int spriteIndex = Match == "" ? 0 : Convert.ToInt32(Match);
+                if (spriteIndex == 0 & Match == ""){
                     continue;
                 }
                 string Name = Regex.Match(Line[0], @"(?:\"").*").Value.Remove(0, 1);
                 string Price = "0";
-                string catagory = Line[1];
-                string typeObject = Line[2];
-                string description = Line[3].Replace("\" #!String", "");
-                // Arguments bind by position: Line[1] becomes the description, Line[2] the
-                // skipHairDraw value and Line[3] the ignoreHairstyleOffset value. Price is fixed
-                // at "0", and the price element is later removed from the hat's XML.
-                GameItems.Add(new Hats("Hat", A, Name, Price, "-95", catagory, "", typeObject, description));
-                HatsList.Add(new Hats("Hat", A, Name, Price, "-95", catagory,"", typeObject, description));
+                string description = Line[1];
+                string hairDraw = Line[2];
+                string ignoreHairStyle = Line[3].Replace("\" #!String", "");
+                // Price is fixed at "0", and the price element is later removed from the hat's
+                // XML.
+                GameItems.Add(new Hats("Hat", spriteIndex, Name, Price, "-95", description, "", hairDraw, ignoreHairStyle));
+                HatsList.Add(new Hats("Hat", spriteIndex, Name, Price, "-95", description,"", hairDraw, ignoreHairStyle));
             }
             #endregion
             Tools.MakeAllTools();
@@ -284,9 +269,8 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
             // Splits on '\r' and '\n' separately and drops empty entries, so a "\r\n" pair yields
             // no empty entry and blank lines do not count toward the lines skipped. The survivors
             // are rejoined with Environment.NewLine.
-            int C = Lines;
             var lines = Input.Split(Environment.NewLine.ToCharArray(),
-                       StringSplitOptions.RemoveEmptyEntries).Skip(C).ToArray();
+                       StringSplitOptions.RemoveEmptyEntries).Skip(Lines).ToArray();
             string withoutLines = string.Join(Environment.NewLine, lines);
             return withoutLines;
         }
@@ -352,7 +336,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 XML.Element("SaveGame").Element("Item").Add(
                     new XElement("bigCraftable", "true"),
                     new XElement("setOutdoors", item.SetOutside),
-                    new XElement("setIndoors", item.SetInsdie),
+                    new XElement("setIndoors", item.SetInside),
                     new XElement("minutesUntilReady", "0"),
                     new XElement("isLamp", item.Lamp)
                     );
@@ -593,7 +577,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 // Entries parsed from the tables only carry non-negative indices, so Index always
                 // equals spriteIndex for them. The other branch maps values at or below -10000 to
                 // positive ones: -10005 gives 10005 + 10000 = 20005.
-                Index = spriteIndex > -10000 ? spriteIndex : Math.Abs(spriteIndex) - -10000;
+                Index = spriteIndex > -10000 ? spriteIndex : Math.Abs(spriteIndex) + 10000;
                 WeaponType = weaponType;
                 WeaponLevel = "0";
                 // Both -98 and -99 are non-stackable, so this override leaves Stackable "false".
@@ -920,7 +904,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
         public class BigCraftable:Item
         {
             public string SetOutside { get; set; }
-            public string SetInsdie { get; set; }
+            public string SetInside { get; set; }
             public string Lamp { get; set; }
             public BigCraftable(string TypeOfItem, int SpriteIndex, string name, string price, string catagory, string description, string typeObject, string stackable, string editible, string setinside, string setoutside, string lamp)
                 : base(TypeOfItem, SpriteIndex, name, price, catagory, description, typeObject, null, null, true)
@@ -933,7 +917,7 @@ namespace Stardew_Valley_Save_Editor2.ItemParser {
                 Description = description;
                 TypeObject = typeObject;
                 Editble = editible;
-                SetInsdie = setinside;
+                SetInside = setinside;
                 SetOutside = setoutside;
                 Lamp = lamp;
             }
