@@ -18,7 +18,7 @@ namespace Stardew_Valley_Save_Editor2
     /// </summary>
     public class InventoryManager
     {
-        private static System.Resources.ResourceManager InventoryRM = InventoryItems.ResourceManager;
+        private static ResourceManager InventoryRM = InventoryItems.ResourceManager;
         public static List<PlayerInventory> PInventory = new List<PlayerInventory>();
         public static List<string> ItemsXML = new List<string>();
         public static Dictionary<string, string> StorageDictionary = new Dictionary<string, string>();
@@ -42,7 +42,6 @@ namespace Stardew_Valley_Save_Editor2
             {
                 if (playerItem.InnerText != "")
                 {
-                    int count = i;
                     System.Drawing.Image itemImage = null;
                     int amount = 0;
                     bool stackable = false;
@@ -119,7 +118,7 @@ namespace Stardew_Valley_Save_Editor2
                     {
                         toollevel = 0;
                     }
-                    PInventory.Add(new PlayerInventory(count, playerItem[itemName].InnerText, amount, itemImage, stackable, qualityEnabled, quality, itemtype, toollevel));
+                    PInventory.Add(new PlayerInventory(i, playerItem[itemName].InnerText, amount, itemImage, stackable, qualityEnabled, quality, itemtype, toollevel));
                 }
                 else
                 {
@@ -193,10 +192,10 @@ namespace Stardew_Valley_Save_Editor2
             {
                 int IndexID = Convert.ToInt32(id) + 1;
                 XDocument playerXML = Form1.SaveInfo.doc.ToXDocument();
-                XDocument ReplacementItem = XDocument.Parse(Stardew_Valley_Save_Editor2.ItemParser.ItemStrings.GetXML(IDOfItem));
+                XDocument ReplacementItem = XDocument.Parse(ItemStrings.GetXML(IDOfItem));
                 var FoundNode = ReplacementItem.XPathSelectElement("/SaveGame/Item");
                 var OldNode = playerXML.XPathSelectElement("/SaveGame/player/items/Item[" + IndexID + "]");
-                playerXML.XPathSelectElement("/SaveGame/player/items/Item[" + IndexID + "]").ReplaceWith(FoundNode);
+                OldNode.ReplaceWith(FoundNode);
                 // The edit is made on the XDocument form. It only reaches the save once converted
                 // back and stored in Form1.SaveInfo.doc.
                 Form1.SaveInfo.doc = playerXML.ToXmlDocument();
@@ -214,7 +213,6 @@ namespace Stardew_Valley_Save_Editor2
         /// </summary>
         public static void AddStor(string StorageName)
         {
-            int Index = 0;
             SInventory.Clear();
             string xpath;
             if(StorageDictionary.TryGetValue(StorageName, out xpath))ChestXpath = xpath;
@@ -228,7 +226,6 @@ namespace Stardew_Valley_Save_Editor2
                 // XPath position, which UpdateSItem and SReplaceItem rely on.
                 if (playerItem.InnerText != "")
                 {
-                    int count = i;
                     System.Drawing.Image itemImage = null;
                     int amount = 0;
                     bool stackable = false;
@@ -277,8 +274,7 @@ namespace Stardew_Valley_Save_Editor2
                     {
                         stackable = false;
                     }
-                    SInventory.Add(new StorageInventory(count, playerItem["Name"].InnerText, amount, itemImage, stackable, qualityEnabled, quality));
-                    Index++;
+                    SInventory.Add(new StorageInventory(i, playerItem["Name"].InnerText, amount, itemImage, stackable, qualityEnabled, quality));
                 }
                 else
                 {
@@ -626,12 +622,12 @@ namespace Stardew_Valley_Save_Editor2
             {
                 int IndexID = Convert.ToInt32(id) + 1;
                 XDocument playerXML = Form1.SaveInfo.doc.ToXDocument();
-                XDocument ReplacementItem = XDocument.Parse(Stardew_Valley_Save_Editor2.ItemParser.ItemStrings.GetXML(IndexOfItem));
+                XDocument ReplacementItem = XDocument.Parse(ItemStrings.GetXML(IndexOfItem));
                 var FoundNode = ReplacementItem.XPathSelectElement("/SaveGame/Item");
                 var OldNode = playerXML.XPathSelectElement(ChestXpath + "/items/Item[" + IndexID + "]");
                 if (OldNode!=null)
                 {
-                    playerXML.XPathSelectElement(ChestXpath + "/items/Item[" + IndexID + "]").ReplaceWith(FoundNode);
+                    OldNode.ReplaceWith(FoundNode);
                 }
                 else
                 {

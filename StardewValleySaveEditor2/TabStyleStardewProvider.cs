@@ -11,7 +11,7 @@ namespace Stardew_Valley_Save_Editor2 {
 
         public ImageList TabImages { get; set; } = new ImageList {
             ColorDepth = ColorDepth.Depth32Bit,
-            ImageSize = new Size(64, 64)
+            ImageSize = TAB_SIZE
         };
 
         public TabStyleStardewProvider(CustomTabControl tabControl) : base(tabControl) {

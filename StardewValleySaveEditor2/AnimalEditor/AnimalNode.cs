@@ -197,7 +197,7 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
                     XmlDocument Doc = Form1.SaveInfo.doc;
                     XmlNode Node = Doc.SelectSingleNode(namepath);
 
-                    Node.InnerText = namevalue.ToString();
+                    Node.InnerText = namevalue;
                 }
             }
             else { MessageBox.Show("Save Game not loaded!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
@@ -217,7 +217,7 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
             }
             // Re-picks the sprite because the age may have crossed animalmatureage. Resource keys
             // drop the spaces of the type name, e.g. "Brown Cow" becomes "BrownCow".
-            setimage = animaltype.ToString().Replace(" ", "");
+            setimage = animaltype.Replace(" ", "");
             if (Form1.SaveInfo.doc != null)
             {
                 XmlDocument Doc = Form1.SaveInfo.doc;
@@ -351,7 +351,7 @@ namespace Stardew_Valley_Save_Editor2.AnimalEditor
                 case ("Cat"):
                     // Pets change only their first attribute; none of the farm-animal fields are
                     // touched.
-                    current.Attributes[0].Value = animaltype.ToString();
+                    current.Attributes[0].Value = animaltype;
                     break;
 
                 // Every child named in these cases except sound must already exist, since

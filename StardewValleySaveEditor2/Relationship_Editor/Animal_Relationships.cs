@@ -59,7 +59,7 @@ namespace Stardew_Valley_Save_Editor2.Relationship_Editor
                     pet.imagepath = InventoryManager.FindXPath(xnode);
                     
                     pet.animaltype = xnode.Attributes[0].Value;
-                    pet.setimage = xnode.Attributes[0].Value.ToString().Replace(" ", "");
+                    pet.setimage = xnode.Attributes[0].Value.Replace(" ", "");
 
                     pet.namevalue = xnode.SelectSingleNode("name").InnerText;
                     pet.agevalue = Convert.ToDecimal(xnode.SelectSingleNode("age").InnerText);
@@ -93,7 +93,7 @@ namespace Stardew_Valley_Save_Editor2.Relationship_Editor
                     pet.heartvalue = Convert.ToInt32(Convert.ToDouble(xnode.SelectSingleNode("friendshipTowardFarmer").InnerText)) / 100;
                     
                     pet.imagepath = InventoryManager.FindXPath(xnode);
-                    pet.setimage = xnode.SelectSingleNode("type").InnerText.ToString().Replace(" ", "");
+                    pet.setimage = xnode.SelectSingleNode("type").InnerText.Replace(" ", "");
 
                     animals.Controls.Add(pet);
 
@@ -113,7 +113,7 @@ namespace Stardew_Valley_Save_Editor2.Relationship_Editor
         private void add_master_animal_control()
         {
             AnimalNode mp = new AnimalNode();
-            mp.animalmatureage = Convert.ToInt32(0);
+            mp.animalmatureage = 0;
             mp.animaltype = "Master";
             mp.namevalue = "Master";
             mp.agevalue = 1;

@@ -38,10 +38,10 @@ namespace Stardew_Valley_Save_Editor2.Updater
 
             try
             {
-                XmlDocument UpodateDoc = new XmlDocument();
-                UpodateDoc.Load("https://updates.example/Update.xml");
-                string SVersion = UpodateDoc.SelectSingleNode("/info/Version").InnerText;
-                SHAcheck = UpodateDoc.SelectSingleNode("/info/sha").InnerText;
+                XmlDocument UpdateDoc = new XmlDocument();
+                UpdateDoc.Load("https://updates.example/Update.xml");
+                string SVersion = UpdateDoc.SelectSingleNode("/info/Version").InnerText;
+                SHAcheck = UpdateDoc.SelectSingleNode("/info/sha").InnerText;
                 Version CVersion = new Version(Version);
                 Version SERVER = new Version(SVersion);
                 if (SERVER > CVersion)
