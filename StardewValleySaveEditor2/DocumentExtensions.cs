@@ -3,7 +3,7 @@ using System.Xml.Linq;
 
 namespace Stardew_Valley_Save_Editor2
 {
-    internal static class DocumentExtent
+    internal static class DocumentExtensions
     {
         public static XmlDocument ToXmlDocument(this XDocument xDocument)
         {
