@@ -1,9 +1,9 @@
 // Stand-in for the editor's update server, https://updates.example/. It listens on 127.0.0.1 only and
-// answers as the proxy that Mono uses when https_proxy points at it, so the address in Updater.cs stays
-// as it is: a CONNECT to updates.example is answered by this server itself, over TLS with the
-// self-signed certificate updates.example.pfx beside it, which the client has to trust. Update.xml
-// carries the version given on the command line and the SHA-256 of the file served as Updater.exe: by
-// default the StandIn program beside this one.
+// answers as the proxy that Mono uses when http_proxy points at it (Mono reads it for https too), so
+// the address in Updater.cs stays as it is: a CONNECT to updates.example is answered by this server
+// itself, over TLS with the self-signed certificate updates.example.pfx beside it, which the client
+// has to trust. Update.xml carries the version given on the command line and the SHA-256 of the file
+// served as Updater.exe: by default the StandIn program beside this one.
 // Usage: UpdateServer.exe PORT VERSION [FILE]
 using System;
 using System.IO;

@@ -11,7 +11,7 @@ namespace StardewValleySaveEditor2.Tests
     {
         /// <summary>
         /// Asks the stand-in server offering the version, through the proxy setting the program
-        /// honours, as https_proxy does under Mono. Trusted, its certificate is the one accepted;
+        /// honours, as http_proxy does under Mono. Trusted, its certificate is the one accepted;
         /// else none is.
         /// </summary>
         private static bool CheckAgainst(string offered, string file, string current, bool trusted = true)
